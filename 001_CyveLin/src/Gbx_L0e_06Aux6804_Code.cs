@@ -115,7 +115,7 @@ namespace CyveLin
         private void initializeProperties()
         {
             DoneStartAuxEnum = EDoneStartAux.None;
-            ReadAuxEnum = TALTENO_Lv0_Device.EReadAux6804.FiveCells;
+            ReadAuxEnum = TALTENO_Lv0_Device.EReadAux6804.RDAUXXall06;
             // __showHexBool is already false here, so the property's change check skips
             // showHexBool_Set and nothing is redrawn.
             ShowHexBool = false;
@@ -151,7 +151,7 @@ namespace CyveLin
         private void auxHexUshortArray_Set(ushort[] auxHexUshortArray)
         {
             __auxHexUshortArray = auxHexUshortArray;
-            // a rebases the channel index to the start of the array. For AllAuxHasOneTwo (indices
+            // a rebases the channel index to the start of the array. For RDAUXB (indices
             // 3..5), entries 0..2 go to gbx_Aux4..gbx_Aux6. The array needs at least
             // _readAuxEndInt - _readAuxStartInt entries, so ReadAuxEnum must be set before this
             // runs.
@@ -227,21 +227,21 @@ namespace CyveLin
 
             __readAuxEnum = readAuxEnum;
 
-            // Inclusive last indices before the increment: AllAuxHasZero covers 0..2,
-            // AllAuxHasOneTwo 3..5 and FiveCells all six. Any other value leaves s = e = 0, which
+            // Inclusive last indices before the increment: RDAUXA covers 0..2,
+            // RDAUXB 3..5 and RDAUXXall06 all six. Any other value leaves s = e = 0, which
             // after the increment gives index 0 alone. The stored end is exclusive, so loops run i
             // < _readAuxEndInt.
             switch (readAuxEnum)
             {
-                case TALTENO_Lv0_Device.EReadAux6804.AllAuxHasZero:
+                case TALTENO_Lv0_Device.EReadAux6804.RDAUXA:
                     s = 0;
                     e = 2;
                     break;
-                case TALTENO_Lv0_Device.EReadAux6804.AllAuxHasOneTwo:
+                case TALTENO_Lv0_Device.EReadAux6804.RDAUXB:
                     s = 3;
                     e = 5;
                     break;
-                case TALTENO_Lv0_Device.EReadAux6804.FiveCells:
+                case TALTENO_Lv0_Device.EReadAux6804.RDAUXXall06:
                     s = 0;
                     e = _tOTALAUXINT - 1;
                     break;
@@ -332,7 +332,7 @@ namespace CyveLin
         {
             // Forces the full six-channel range, so both data arrays and tagClearAuxBoolArray need
             // six entries, indexed by channel.
-            ReadAuxEnum = TALTENO_Lv0_Device.EReadAux6804.FiveCells;
+            ReadAuxEnum = TALTENO_Lv0_Device.EReadAux6804.RDAUXXall06;
 
             AuxHexUshortArray = auxHexUshortArray;
             AuxVoltsFloatArray = auxVoltsFloatArray;

@@ -76,7 +76,7 @@ namespace CyveLin
 		private Int32 _readStatSkipInt;
 		/// <summary>
 		/// Exclusive end of the channel boxes that take hex and volt values. It is 4 in every mode
-		/// except STAT_16_READ.
+		/// except RDSTATA.
 		/// </summary>
 		private Int32 _readStatChEndInt;
 		/// <summary>
@@ -638,7 +638,7 @@ namespace CyveLin
 	    }
 		private void initializeProperties()
 		{
-			ReadStatEnum = TALTENO_Lv0_Device.EReadStat6804.STAT_25_READ;
+			ReadStatEnum = TALTENO_Lv0_Device.EReadStat6804.RDSTATX_All08;
 			// The setter acts only on change and the field already starts false. The boxes
 			// therefore keep their designer ShowHexBool here.
 			ShowHexBool = false;
@@ -677,7 +677,7 @@ namespace CyveLin
 		{
 			__statHexUshortArray = statHexUshortArray;
 
-			// The incoming array is indexed from 0 relative to the start. Example: STAT_18_READ
+			// The incoming array is indexed from 0 relative to the start. Example: RDSTATB
 			// gives start 3 and end 4, so element 0 goes to VREGD. It must hold at least end minus
 			// start items.
 			for (Int32 chInt = _readStatStartInt; chInt < _readStatChEndInt; chInt++)
@@ -709,7 +709,7 @@ namespace CyveLin
 		}
 
 		/// <summary>
-		/// Turns the read mode into index ranges. Example: STAT_19_READ gives start 3, end 7+1 = 8
+		/// Turns the read mode into index ranges. Example: RDSTATB_VREGD gives start 3, end 7+1 = 8
 		/// and skip 5. Stat_Update then refreshes VREGD, THSD, REV and STBR5, and leaves DIAGNMUX
 		/// as it was.
 		/// </summary>
@@ -725,7 +725,7 @@ namespace CyveLin
 			__readStatEnum = readStatEnum;
 			switch (readStatEnum)
 			{
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_16_READ: 
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATA: 
 					readStatStartInt = 0;
 					readStatEndInt = 2;
 					// Only mode that limits the channel boxes. With end 2+1 = 3 it refreshes SOC,
@@ -733,18 +733,18 @@ namespace CyveLin
 					readStatChEndInt = 3;
 					break;
 
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_18_READ:
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATB:
 					readStatStartInt = 3;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					break;
 
-                case TALTENO_Lv0_Device.EReadStat6804.STAT_19_READ:
+                case TALTENO_Lv0_Device.EReadStat6804.RDSTATB_VREGD:
 					readStatStartInt = 3;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					readStatSkipInt = 5;
 					break;
 
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_20_READ:
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATB_FLAGS:
 					// Start 4 equals the channel end of 4, so no hex or volt value is written in
 					// this mode. Only the byte boxes refresh, except DIAGNMUX.
 					readStatStartInt = 4;
@@ -752,35 +752,35 @@ namespace CyveLin
 					readStatSkipInt = 5;
 					break;
 
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_21_READ:
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATB_MUX:
 					readStatStartInt = 3;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					// Skip 3 leaves VREGD unrefreshed while the byte boxes 4 to 7 refresh.
 					readStatSkipInt = 3;
 					break;
 
-                case TALTENO_Lv0_Device.EReadStat6804.STAT_22_READ:
+                case TALTENO_Lv0_Device.EReadStat6804.RDSTATB_CLEAR:
 					readStatStartInt = 3;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					break;
 
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_23_READ:
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATX_07of08NOMUX:
 					readStatStartInt = 0;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					readStatSkipInt = 5;
 					break;
 
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_24_READ:
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATX_07of08NOFLAGS:
 					readStatStartInt = 0;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					break;
 
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_25_READ:
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATX_All08:
 					readStatStartInt = 0;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					break;
 
-				case TALTENO_Lv0_Device.EReadStat6804.STAT_26_READ:
+				case TALTENO_Lv0_Device.EReadStat6804.RDSTATX_All08CLEAR:
 					readStatStartInt = 0;
 					readStatEndInt = _tOTALSTATTYPESINT - 1;
 					break;

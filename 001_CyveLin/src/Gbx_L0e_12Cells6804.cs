@@ -297,14 +297,14 @@ namespace CyveLin
             float[] cellVoltsFloatArray, All_ControlColors.ECellStatus[] cellStatusEnumArray, 
             All_ControlColors.EDCCMaskStatus[] dCCMaskStatusEnumArray, Boolean[] tagClearCellsBoolArray)
         {
-            ReadCellsEnum = TALTENO_Lv0_Device.EReadCells6804.ReadCELL_All12;
+            ReadCellsEnum = TALTENO_Lv0_Device.EReadCells6804.RDCVXall12;
             CellHexUshortArray = cellHexUshortArray;
             CellVoltsFloatArray = cellVoltsFloatArray;
 
             for (int iCell = _cellStartInt; iCell < _cellEndInt; iCell++)
             {
 
-                // This is indexed by absolute cell, which matches because ReadCELL_All12 starts at
+                // This is indexed by absolute cell, which matches because RDCVXall12 starts at
                 // 0. The array needs twelve entries.
                 if (tagClearCellsBoolArray[iCell] == true)
                 {
@@ -553,27 +553,27 @@ namespace CyveLin
 
             switch (readCellsEnum)
             {
-                case TALTENO_Lv0_Device.EReadCells6804.ReadCELL_A2:
+                case TALTENO_Lv0_Device.EReadCells6804.RDCVA:
                     cellStart = 0;
                     cellEnd = 2;
                     break;
 
-                case TALTENO_Lv0_Device.EReadCells6804.ReadCELL_B3:
+                case TALTENO_Lv0_Device.EReadCells6804.RDCVB:
                     cellStart = 3;
                     cellEnd = 5;
                     break;
 
-                case TALTENO_Lv0_Device.EReadCells6804.ReadCELL_C3:
+                case TALTENO_Lv0_Device.EReadCells6804.RDCVC:
                     cellStart = 6;
                     cellEnd = 8;
                     break;
 
-                case TALTENO_Lv0_Device.EReadCells6804.ReadCELL_D3:
+                case TALTENO_Lv0_Device.EReadCells6804.RDCVD:
                     cellStart = 9;
                     cellEnd = 11;
                     break;
 
-                case TALTENO_Lv0_Device.EReadCells6804.ReadCELL_All12:
+                case TALTENO_Lv0_Device.EReadCells6804.RDCVXall12:
                     cellStart = 0;
                     cellEnd = 11;
                     break;
@@ -583,7 +583,7 @@ namespace CyveLin
             }//switch
 
             // The switch gives the last cell inclusively, and this increment turns it into the
-            // exclusive end the loops use. ReadCELL_B3 gives 3..5, so cells 4 to 6 are touched.
+            // exclusive end the loops use. RDCVB gives 3..5, so cells 4 to 6 are touched.
             // Any value not listed leaves 0..0, so only the first cell is touched.
             cellEnd++;
 
@@ -602,7 +602,7 @@ namespace CyveLin
             for (int iCell = _cellStartInt; iCell < _cellEndInt; iCell++)
             {
                 // The input array is indexed from the start of the read group, not from the start
-                // of the board. With ReadCELL_C3, cells 6..8 take elements 0..2. The array needs
+                // of the board. With RDCVC, cells 6..8 take elements 0..2. The array needs
                 // at least as many elements as the group has cells.
                 int i = iCell - _cellStartInt;
 

@@ -177,7 +177,7 @@ namespace CyveLin
             this.txt_FLGRread2.Size = new System.Drawing.Size(42, 40);
             this.txt_FLGRread2.TabIndex = 2;
             this.txt_FLGRread2.TextByteAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_FLGRread2.TextByteStatusEnum = DaltaZa.All_ControlColors.ETextStatus.Clear;
+            this.txt_FLGRread2.TextByteStatusEnum = CyveLin.All_ControlColors.ETextStatus.Clear;
             this.txt_FLGRread2.TextByteString = "";
             this.txt_FLGRread2.TitleBottomString = "|BYTEb|";
             this.txt_FLGRread2.TitleBottomVisibleBool = false;
@@ -196,7 +196,7 @@ namespace CyveLin
             this.txt_FLGRread1.Size = new System.Drawing.Size(42, 40);
             this.txt_FLGRread1.TabIndex = 1;
             this.txt_FLGRread1.TextByteAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_FLGRread1.TextByteStatusEnum = DaltaZa.All_ControlColors.ETextStatus.Clear;
+            this.txt_FLGRread1.TextByteStatusEnum = CyveLin.All_ControlColors.ETextStatus.Clear;
             this.txt_FLGRread1.TextByteString = "";
             this.txt_FLGRread1.TitleBottomString = "|BYTEb|";
             this.txt_FLGRread1.TitleBottomVisibleBool = false;
@@ -215,7 +215,7 @@ namespace CyveLin
             this.txt_FLGRread0.Size = new System.Drawing.Size(42, 40);
             this.txt_FLGRread0.TabIndex = 0;
             this.txt_FLGRread0.TextByteAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_FLGRread0.TextByteStatusEnum = DaltaZa.All_ControlColors.ETextStatus.Clear;
+            this.txt_FLGRread0.TextByteStatusEnum = CyveLin.All_ControlColors.ETextStatus.Clear;
             this.txt_FLGRread0.TextByteString = "";
             this.txt_FLGRread0.TitleBottomString = "|BYTEb|";
             this.txt_FLGRread0.TitleBottomVisibleBool = false;

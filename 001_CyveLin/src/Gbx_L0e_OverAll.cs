@@ -660,18 +660,18 @@ namespace CyveLin
             this.pnl_BrdStatus10.BrdIndexInt = 9;
             this.pnl_BrdStatus10.Cell10ModeBool = false;
             this.pnl_BrdStatus10.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus10.Location = new System.Drawing.Point(290, 16);
             this.pnl_BrdStatus10.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus10.MaximumSize = new System.Drawing.Size(24, 218);
@@ -704,18 +704,18 @@ namespace CyveLin
             this.pnl_BrdStatus09.BrdIndexInt = 8;
             this.pnl_BrdStatus09.Cell10ModeBool = false;
             this.pnl_BrdStatus09.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus09.Location = new System.Drawing.Point(264, 16);
             this.pnl_BrdStatus09.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus09.MaximumSize = new System.Drawing.Size(24, 218);
@@ -748,18 +748,18 @@ namespace CyveLin
             this.pnl_BrdStatus08.BrdIndexInt = 7;
             this.pnl_BrdStatus08.Cell10ModeBool = false;
             this.pnl_BrdStatus08.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus08.Location = new System.Drawing.Point(238, 16);
             this.pnl_BrdStatus08.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus08.MaximumSize = new System.Drawing.Size(24, 218);
@@ -792,18 +792,18 @@ namespace CyveLin
             this.pnl_BrdStatus07.BrdIndexInt = 6;
             this.pnl_BrdStatus07.Cell10ModeBool = false;
             this.pnl_BrdStatus07.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus07.Location = new System.Drawing.Point(212, 16);
             this.pnl_BrdStatus07.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus07.MaximumSize = new System.Drawing.Size(24, 218);
@@ -836,18 +836,18 @@ namespace CyveLin
             this.pnl_BrdStatus06.BrdIndexInt = 5;
             this.pnl_BrdStatus06.Cell10ModeBool = false;
             this.pnl_BrdStatus06.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus06.Location = new System.Drawing.Point(186, 16);
             this.pnl_BrdStatus06.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus06.MaximumSize = new System.Drawing.Size(24, 218);
@@ -880,18 +880,18 @@ namespace CyveLin
             this.pnl_BrdStatus05.BrdIndexInt = 4;
             this.pnl_BrdStatus05.Cell10ModeBool = false;
             this.pnl_BrdStatus05.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus05.Location = new System.Drawing.Point(160, 16);
             this.pnl_BrdStatus05.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus05.MaximumSize = new System.Drawing.Size(24, 218);
@@ -924,18 +924,18 @@ namespace CyveLin
             this.pnl_BrdStatus04.BrdIndexInt = 3;
             this.pnl_BrdStatus04.Cell10ModeBool = false;
             this.pnl_BrdStatus04.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus04.Location = new System.Drawing.Point(134, 16);
             this.pnl_BrdStatus04.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus04.MaximumSize = new System.Drawing.Size(24, 218);
@@ -968,18 +968,18 @@ namespace CyveLin
             this.pnl_BrdStatus03.BrdIndexInt = 2;
             this.pnl_BrdStatus03.Cell10ModeBool = false;
             this.pnl_BrdStatus03.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus03.Location = new System.Drawing.Point(108, 16);
             this.pnl_BrdStatus03.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus03.MaximumSize = new System.Drawing.Size(24, 218);
@@ -1012,18 +1012,18 @@ namespace CyveLin
             this.pnl_BrdStatus02.BrdIndexInt = 1;
             this.pnl_BrdStatus02.Cell10ModeBool = false;
             this.pnl_BrdStatus02.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus02.Location = new System.Drawing.Point(82, 16);
             this.pnl_BrdStatus02.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus02.MaximumSize = new System.Drawing.Size(24, 218);
@@ -1081,18 +1081,18 @@ namespace CyveLin
             this.pnl_BrdStatus01.BrdIndexInt = 0;
             this.pnl_BrdStatus01.Cell10ModeBool = false;
             this.pnl_BrdStatus01.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg),
-        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.Cfg)};
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy),
+        (CyveLin.All_ControlColors.ECellStatus)(CyveLin.All_ControlColors.ECellStatus.StandBy)};
             this.pnl_BrdStatus01.Location = new System.Drawing.Point(56, 16);
             this.pnl_BrdStatus01.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_BrdStatus01.MaximumSize = new System.Drawing.Size(24, 218);

@@ -390,7 +390,7 @@ namespace CyveLin
         // WRITE OF 6804 DATA
         public void WRcmdDisplayUpdate(TALTENO_Lv0_Device.ECmd6804 eCmd6804, Byte[] wRcmdByteArray)
         {
-            // A write has no chip reply to check. The calculated column is hidden, and only WRCFGB
+            // A write has no chip reply to check. The calculated column is hidden, and only WRCFG
             // frames show their sent data PEC.
             Byte[] pecCmdByteArray = new Byte[_pEC16BITARRAYLENGTHINT];
             bool visibleSent_ctrl = false;
@@ -456,15 +456,15 @@ namespace CyveLin
             // #1
             cmdString = cmdString + cmdHexString + " " + eCmd6804.ToString();
 
-            // Only WRCFGB carries the data PEC that is shown from bytes 10 and 11.
-            if (eCmd6804 == TALTENO_Lv0_Device.ECmd6804.WRCFGB)
+            // Only WRCFG carries the data PEC that is shown from bytes 10 and 11.
+            if (eCmd6804 == TALTENO_Lv0_Device.ECmd6804.WRCFG)
             {
                 isDcpBool = true;
             }
             //**********
             dataOprtnBitValuesArray[0] = isDcpBool;
-            // These three flags form a 3-bit code: 1 for WRCFGB, 2 for AddressableBool, and 4 for
-            // an addressed command. For example, WRCFGB, addressable and addressed gives 1|2|4 =
+            // These three flags form a 3-bit code: 1 for WRCFG, 2 for AddressableBool, and 4 for
+            // an addressed command. For example, WRCFG, addressable and addressed gives 1|2|4 =
             // 7.
             dataOprtnBitValuesArray[1] = __addressableBool;
             dataOprtnBitValuesArray[2] = isACommandBool;
@@ -489,7 +489,7 @@ namespace CyveLin
                     typeString = "BROADCAST WR to BRD#" + brdNumberString;
                     //**********************
                     visibleSent_ctrl = true;
-                    // Every odd code reads bytes 10 and 11, so a WRCFGB frame must be at least 12
+                    // Every odd code reads bytes 10 and 11, so a WRCFG frame must be at least 12
                     // bytes long.
                     recdData6804ByteArray[0] = wRcmdByteArray[10];
                     recdData6804ByteArray[1] = wRcmdByteArray[11];
@@ -529,7 +529,7 @@ namespace CyveLin
             SentCmdByteArray = pecCmdByteArray;
             SentDataRecdVisibleBool = visibleSent_ctrl;
             // RecdDataBool false resets the mismatch colours. The byte text is then written,
-            // including zeros for non-WRCFGB frames, while the panel stays hidden.
+            // including zeros for non-WRCFG frames, while the panel stays hidden.
             RecdDataBool = recdData;
             SentDataRecdByteArray = recdData6804ByteArray;
             GuiCalcVisibleBool = visibleCalc_ctrl;

@@ -5,7 +5,7 @@ namespace CyveLin
 {
     using CyveLin;
 
-    partial class Gbx_Lv0_CellBase : System.Windows.Forms.UserControl
+    public partial class Gbx_Lv0_CellBase : System.Windows.Forms.UserControl
     {
         #region Type Definitions
         /// <summary>

@@ -188,6 +188,14 @@ namespace CyveLin {
             __datalogModeEnum = All_ControlColors.EDatalogMode.Collecting;
 		}
 
+		private void dLogCSVFileFooter_Write(String[] writeStringArray) {
+			for (int lineIdxInt = 0; lineIdxInt < __dLOGFOOTERLINESINT; lineIdxInt++) {
+				// The footer is saved so a rollover can close a file with the same lines.
+				_previousFooterStringArray[lineIdxInt] = writeStringArray[lineIdxInt];
+				_dLog_StreamWriter.WriteLine(writeStringArray[lineIdxInt]);
+			}
+		}
+
 		private void datalogModeEnum_Set(All_ControlColors.EDatalogMode datalogModeEnum) {
 			__datalogModeEnum = datalogModeEnum;
 			switch (datalogModeEnum) {
