@@ -1,7 +1,7 @@
 using System;
 using System.IO.Ports;
 using CyveLin;
-using CyveLin.All_ControlColors;
+using static CyveLin.All_ControlColors;
 
 namespace DaltaZa
 {
@@ -2607,28 +2607,28 @@ namespace DaltaZa
                     switch (temp_pwr2Int)
                     {
                         case 0x01:   //ThermalSD.
-                            cellStatusEnumArray[aa] = ECellStatus.ThermalSd;
+                            cellStatusEnumArray[aa] = ECellStatus.ThermalSD;
                             break;
                         case 0x20:   //ClearNew.
                             cellStatusEnumArray[aa] = ECellStatus.ClearNew;
                             break;
                         case 0x40:  //HW flag 0x02.
-                            cellStatusEnumArray[aa] = ECellStatus.Hw0;
+                            cellStatusEnumArray[aa] = ECellStatus.HWDangerVOV;
                             break;
                         case 0x80:  //HW flag 0x01.
-                            cellStatusEnumArray[aa] = ECellStatus.Hw1;
+                            cellStatusEnumArray[aa] = ECellStatus.HWCautionVUV;
                             break;
                         case 0x100: //HW flag 0x00.
-                            cellStatusEnumArray[aa] = ECellStatus.Hw2;
+                            cellStatusEnumArray[aa] = ECellStatus.HWGood;
                             break;
                         case 0x200: //SW: at or above the upper limit.
-                            cellStatusEnumArray[aa] = ECellStatus.SwDed;
+                            cellStatusEnumArray[aa] = ECellStatus.SWDangerVOV;
                             break;
                         case 0x400: //SW: at or below the lower limit.
-                            cellStatusEnumArray[aa] = ECellStatus.SwLlimOor;
+                            cellStatusEnumArray[aa] = ECellStatus.SWCautionVUV;
                             break;
                         case 0x800: //SW: in range.
-                            cellStatusEnumArray[aa] = ECellStatus.SwNor;
+                            cellStatusEnumArray[aa] = ECellStatus.SWGood;
                             break;
                     }
 
@@ -2649,16 +2649,16 @@ namespace DaltaZa
                             temp_dCCMaskStatusEnumArray[aa] = (EDCCMaskStatus)0;
                             break;
                         case 0x02:  //Charge state.
-                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.DCC_Tx;
+                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.Charge;
                             break;
                         case 0x04:
-                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.Bal_T;
+                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.MaskDCC;
                             break;
                         case 0x08:
-                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.DCC_T_Tx;
+                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.Masked;
                             break;
                         case 0x10:  //DCC bit set.
-                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.Bal_T_Tx;
+                            temp_dCCMaskStatusEnumArray[aa] = EDCCMaskStatus.DisCharge;
                             break;
                     }
                 }
@@ -2677,20 +2677,20 @@ namespace DaltaZa
                 if (readCmdBool == false)
                 {
                     if (measureModeBool == false)
-                        pECStatusEnum = EPECStatus.StandbyOff_Black;
+                        pECStatusEnum = EPECStatus.StandBy;
                     else
-                        pECStatusEnum = EPECStatus.Measure_White_Orange;
+                        pECStatusEnum = EPECStatus.ClearNew;
                 }
                 else if (readCmdBool == true)
                 {
                     if (pECMatchBool == false)
-                        pECStatusEnum = EPECStatus.Miscompare_White_PurpleBlue;
+                        pECStatusEnum = EPECStatus.PECMisMatch;
                     else
-                        pECStatusEnum = EPECStatus.OK_Gray;
+                        pECStatusEnum = EPECStatus.PECMatch;
                 }
             }
             else if (tHSDconfirmedBool == true)
-                pECStatusEnum = EPECStatus.ThermalSDAlert_White_Red;                   //if pec match or not.
+                pECStatusEnum = EPECStatus.ThermalSD;                   //if pec match or not.
                 
             return pECStatusEnum;
         }
@@ -3231,13 +3231,13 @@ namespace DaltaZa
                     switch (temp_pwr2Int)
                     {
                         case 0x01:      //ThermalSD.
-                            chStatusEnumArray[aa] = ETempStatus.ThermalSd;
+                            chStatusEnumArray[aa] = ETempStatus.ThermalSD;
                             break;
                         case 0x02:      //ClearNew.
                             chStatusEnumArray[aa] = ETempStatus.ClearNew;
                             break;
                         case 0x04:      //Normal.
-                            chStatusEnumArray[aa] = ETempStatus.AuxNormal;
+                            chStatusEnumArray[aa] = ETempStatus.NormalMatch;
                             break;
                     }
                 }
