@@ -1,6 +1,6 @@
 namespace DaltaZa {
     using System;
-    using CyveLin.All_ControlColors;
+    using static CyveLin.All_ControlColors;
 
     /// <summary>
     /// Tracks which chip commands have completed and what they returned, and turns that into
@@ -600,7 +600,7 @@ namespace DaltaZa {
         }
         /// <summary>
         /// Setting this rebuilds only the charge group. A cell that is charging gets bit value 2
-        /// (DCCBlue).
+        /// (Charge).
         /// </summary>
         public bool[] ChargeStatusBoolArray {
             get {
@@ -996,8 +996,8 @@ namespace DaltaZa {
                 }
             }
 
-            // Worked example: a cell that has both bits set gives 3, which maps to 4 (STXXDc). A
-            // cell with only the byte 1 or 2 low bit gives 2, which maps to 16 (RDCVx).
+            // Worked example: a cell that has both bits set gives 3, which maps to 4 (MaskDCC). A
+            // cell with only the byte 1 or 2 low bit gives 2, which maps to 16 (DisCharge).
             for (int _i = 0; _i < _iMAX; _i++) {
                 switch (_dCCMaskStatusIntArray [_i]) {
                     case 0:
@@ -1203,7 +1203,7 @@ namespace DaltaZa {
         /// <summary>
         /// Applies a configuration read. Read-done is set and write-done is cleared, and the
         /// measure mode is taken from the read bytes only when the checksum matches. When measure
-        /// mode is off, all cell group codes are wiped, so every cell decodes to STBY.
+        /// mode is off, all cell group codes are wiped, so every cell decodes to StandBy.
         /// </summary>
         private void rDCFG_StatusValues_Create(byte[] cFGRreadByteArray) {
             _readCmdBool = true;
@@ -1504,8 +1504,8 @@ namespace DaltaZa {
             return _cellStatusIntArray;
         }
         /// <summary>
-        /// A zero status word decodes to STBY. Otherwise the lowest set bit wins, so for example
-        /// 0x22 decodes to DCCBlue and not Cleared. The bit scan stops at bit 12, which makes 2048
+        /// A zero status word decodes to StandBy. Otherwise the lowest set bit wins, so for example
+        /// 0x22 decodes to Charge and not ClearNew. The bit scan stops at bit 12, which makes 2048
         /// the highest bit that can be decoded.
         /// </summary>
         private ECellStatus[] cellStatus_IntArray2EnumArray_Decode(int[] cellStatusIntArray) {
@@ -1514,7 +1514,7 @@ namespace DaltaZa {
 
             for (int _i = 0; _i < _iMAX; _i++) {
                 if (cellStatusIntArray [_i] == 0) {
-                    _cellStatusEnumArray [_i] = ECellStatus.STBY;
+                    _cellStatusEnumArray [_i] = ECellStatus.StandBy;
                 } else {
                     int _tempInt = 0;
                     int _flagInt;
@@ -1533,44 +1533,44 @@ namespace DaltaZa {
                     }
                     switch (_tempInt) {
                         case 1:
-                            _cellStatusEnumArray [_i] = ECellStatus.HSD;
+                            _cellStatusEnumArray [_i] = ECellStatus.ThermalSD;
                             break;
                         case 2:
-                            _cellStatusEnumArray [_i] = ECellStatus.DCCBlue;
+                            _cellStatusEnumArray [_i] = ECellStatus.Charge;
                             break;
 
                         case 4:
-                            _cellStatusEnumArray [_i] = ECellStatus.STXXDc;
+                            _cellStatusEnumArray [_i] = ECellStatus.MaskDCC;
                             break;
                         case 8:
-                            _cellStatusEnumArray [_i] = ECellStatus.RDFLg;
+                            _cellStatusEnumArray [_i] = ECellStatus.Masked;
                             break;
                         case 16:
-                            _cellStatusEnumArray [_i] = ECellStatus.RDCVx;
+                            _cellStatusEnumArray [_i] = ECellStatus.DisCharge;
                             break;
 
                         case 32:
-                            _cellStatusEnumArray [_i] = ECellStatus.Cleared;
+                            _cellStatusEnumArray [_i] = ECellStatus.ClearNew;
                             break;
                         case 64:
-                            _cellStatusEnumArray [_i] = ECellStatus.Normal;
+                            _cellStatusEnumArray [_i] = ECellStatus.HWDangerVOV;
                             break;
                         case 128:
-                            _cellStatusEnumArray [_i] = ECellStatus.HWFlag;
+                            _cellStatusEnumArray [_i] = ECellStatus.HWCautionVUV;
                             break;
 
                         case 256:
-                            _cellStatusEnumArray [_i] = ECellStatus.SWFlag;
+                            _cellStatusEnumArray [_i] = ECellStatus.HWGood;
                             break;
                         case 512:
-                            _cellStatusEnumArray [_i] = ECellStatus.cVIncr;
+                            _cellStatusEnumArray [_i] = ECellStatus.SWDangerVOV;
                             break;
                         case 1024:
-                            _cellStatusEnumArray [_i] = ECellStatus.cVDecr;
+                            _cellStatusEnumArray [_i] = ECellStatus.SWCautionVUV;
                             break;
 
                         case 2048:
-                            _cellStatusEnumArray [_i] = ECellStatus.cVNorm;
+                            _cellStatusEnumArray [_i] = ECellStatus.SWGood;
                             break;
                         default:
                             break;
@@ -1585,24 +1585,24 @@ namespace DaltaZa {
         /// last action reports whether its checksum matched.
         /// </summary>
         private EPECStatus pECStatusEnum_Get(bool readCmdBool, bool measureModeBool, bool tHSDconfirmedBool, bool pECMatchBool) {
-            EPECStatus _pecStatusEnum = EPECStatus.CFGR1bStby;
+            EPECStatus _pecStatusEnum = EPECStatus.StandBy;
 
             if (tHSDconfirmedBool == false) {
                 if (readCmdBool == false) {
                     if (measureModeBool == false) {
-                        _pecStatusEnum = EPECStatus.CFGR1bStby;
+                        _pecStatusEnum = EPECStatus.StandBy;
                     } else {
-                        _pecStatusEnum = EPECStatus.CFGR1bMeas;
+                        _pecStatusEnum = EPECStatus.ClearNew;
                     }
                 } else if (readCmdBool == true) {
                     if (pECMatchBool == false) {
-                        _pecStatusEnum = EPECStatus.pECMNos;
+                        _pecStatusEnum = EPECStatus.PECMisMatch;
                     } else {
-                        _pecStatusEnum = EPECStatus.pECMYes;
+                        _pecStatusEnum = EPECStatus.PECMatch;
                     }
                 }
             } else if (tHSDconfirmedBool == true) {
-                _pecStatusEnum = EPECStatus.HSD;
+                _pecStatusEnum = EPECStatus.ThermalSD;
             }
             return _pecStatusEnum;
         }
@@ -1648,7 +1648,7 @@ namespace DaltaZa {
         /// In measure mode the lowest set bit wins: 1 gives THSD, 2 gives Cleared, 4 gives Normal.
         /// </summary>
         private ETempStatus[] tempStatusEnumArray_Get(bool measureModeBool, int[] inTempStatusIntArray, out int[] outTempStatusIntArray) {
-            ETempStatus _tempStatusEnum = ETempStatus.STBY;
+            ETempStatus _tempStatusEnum = ETempStatus.StandBy;
             ETempStatus[] _tempStatusEnumArray = new ETempStatus[_tOTALTEMPSINT];
             // This refers to the caller's array, not a copy. Zeroing it here clears
             // _tempStatusIntArray directly.
@@ -1682,16 +1682,16 @@ namespace DaltaZa {
             }
             switch (_flagInt) {
                 case 0:
-                    _tempStatusEnum = ETempStatus.STBY;
+                    _tempStatusEnum = ETempStatus.StandBy;
                     break;
                 case 1:
-                    _tempStatusEnum = ETempStatus.THSD;
+                    _tempStatusEnum = ETempStatus.ThermalSD;
                     break;
                 case 2:
-                    _tempStatusEnum = ETempStatus.Cleared;
+                    _tempStatusEnum = ETempStatus.ClearNew;
                     break;
                 case 4:
-                    _tempStatusEnum = ETempStatus.Normal;
+                    _tempStatusEnum = ETempStatus.NormalMatch;
                     break;
                 default:
                     break;
@@ -1855,7 +1855,7 @@ namespace DaltaZa {
             return _cellStatusEnumArray;
         }
         public EPECStatus PECStatusEnum_Set() {
-            EPECStatus _pecStatusEnum = EPECStatus.CFGR1bStby;
+            EPECStatus _pecStatusEnum = EPECStatus.StandBy;
 
             _pecStatusEnum = pECStatusEnum_Get (_readCmdBool, __measureModeRDCFGBool,
                 __tHSDconfirmedStatusBool, _pECMatchBool);
@@ -1872,7 +1872,7 @@ namespace DaltaZa {
             return _tempStatusEnumArray;
         }
         public PECCellStatusStruct PECCellStatusStruct_Set() {
-            EPECStatus _pecStatusEnum = EPECStatus.CFGR1bStby;
+            EPECStatus _pecStatusEnum = EPECStatus.StandBy;
             ECellStatus[] _cellStatusEnumArray = new ECellStatus[_tOTALCELLSINT];
             PECCellStatusStruct _pECCellStatusStruct = new PECCellStatusStruct();
 

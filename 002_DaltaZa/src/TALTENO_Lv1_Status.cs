@@ -2634,7 +2634,7 @@ namespace DaltaZa
 
                     // The lowest set bit among 1–4 picks the DCC enum. For example, a cell with
                     // charge on (0x02) and its DCC bit written (0x10) holds 0x12 and decodes as
-                    // DCC_Tx.
+                    // Charge.
                     int temp_maskInt = 0;
                     for (int cc = 1; cc < 5; cc++)
                     {
