@@ -192,7 +192,7 @@ namespace CyveLin {
 			for (int lineIdxInt = 0; lineIdxInt < __dLOGFOOTERLINESINT; lineIdxInt++) {
 				// The footer is saved so a rollover can close a file with the same lines.
 				_previousFooterStringArray[lineIdxInt] = writeStringArray[lineIdxInt];
-				_dLog_StreamWriter.WriteLine(writeStringArray[lineIdxInt]);
+				_dLog_StreamWriter.WriteLine(_dLogFooterStringArray[lineIdxInt] + writeStringArray[lineIdxInt]);
 			}
 		}
 
@@ -245,6 +245,17 @@ namespace CyveLin {
             }
 		}
 
+		/// <summary>
+		/// Opens a new file: each header line is the panel's title columns followed by the caller's.
+		/// </summary>
+		public void DLogCSVFile_Open(String[] headerStringArray) {
+			String[] writeStringArray = new String[__dLOGHEADERLINESINT];
+			for (int lineIdxInt = 0; lineIdxInt < __dLOGHEADERLINESINT; lineIdxInt++) {
+				writeStringArray[lineIdxInt] = _dLogHeaderStringArray[lineIdxInt] + headerStringArray[lineIdxInt];
+			}
+			dLogCSVFileHeader_Write(writeStringArray);
+		}
+
 		public void DLogCSVFile_WriteLine(String cSVString) {
             _dLogCSVString += cSVString;
 			_dLog_StreamWriter.WriteLine(_dLogCSVString);
@@ -282,6 +293,7 @@ namespace CyveLin {
 			if (_dLog_StreamWriter != null) {
 				dLogCSVFileFooter_Write(footerStringArray);
 				_dLog_StreamWriter.Close();
+				_dLog_StreamWriter = null;
 			}
 		}
 		/// <summary>

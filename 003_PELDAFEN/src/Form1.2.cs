@@ -67,7 +67,7 @@ namespace PELDAFEN
             if (!doneStartCellsAux_PollWaitDelayBool)
             { _wDTimeoutCntInt = 0;
                 bool addressBool = false, selfTestSetBool = false, selfTestBool = false;
-                DaltaZa.TALTENO_Lv0_Device.EReadCells6804 readCellsEnum = DaltaZa.TALTENO_Lv0_Device.EReadCells6804.NOT_DONE; bool addressAuxBool = false;
+                DaltaZa.TALTENO_Lv0_Device.EReadCells6804 readCellsEnum = DaltaZa.TALTENO_Lv0_Device.EReadCells6804.NoReadCells; bool addressAuxBool = false;
                 bool[] aux06NoConnBoolArray = new bool[6] { true, true, true, true, true, true };
                 // The cells flags must be set before the parse steps. Each one returns whether the
                 // selected board is addressed individually, and that value chooses which board's
@@ -94,7 +94,7 @@ namespace PELDAFEN
         /// conversion is fixed to all channels with self-test off.
         /// </summary>
         protected void startReadAll12Cells06Aux6804_Fire()
-        { DaltaZa.TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = gbx_CONTINUOUSCells6804.StartCellsEnum;  DaltaZa.TALTENO_Lv0_Device.EStartAux6804 startAuxEnum = DaltaZa.TALTENO_Lv0_Device.EStartAux6804.AD4096HZ_ALLCH; int selfTestModeInt = 0;
+        { DaltaZa.TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = gbx_CONTINUOUSCells6804.StartCellsEnum;  DaltaZa.TALTENO_Lv0_Device.EStartAux6804 startAuxEnum = DaltaZa.TALTENO_Lv0_Device.EStartAux6804.ADAX; int selfTestModeInt = 0;
             singleShot_StartReadAll12Cells06AuxStack6804(_continuousBool, _brdTotalInt, _brdCurrentIndexInt, _addressableBool, _coreSLEEPBool, startCellsEnum, startAuxEnum, selfTestModeInt); }
         /// <summary>
         /// Records the started status conversion on the selected board, or, when that board is not
@@ -138,19 +138,19 @@ namespace PELDAFEN
         protected void display_04StatusOverAll_Update(bool continuousBool, int brdTotalInt, int brdIndexInt, bool addressableBool, bool addressBool, out CyveLin.All_ControlColors.ETempStatus[] eStatStatusArray)
         {
             CyveLin.All_ControlColors.ECellStatus[] eCellStatusArray_DONTCARE; CyveLin.All_ControlColors.EDCCMaskStatus[] eDCCMaskStatusArray_DONTCARE; CyveLin.All_ControlColors.ETempStatus[] eAuxStatusArray_DONTCARE;
-            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = DaltaZa.TALTENO_Lv0_Device.ECmd6804.STCVAD;
+            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = DaltaZa.TALTENO_Lv0_Device.ECmd6804.ADCV;
             display_04StatusOverAll_Update(continuousBool, brdTotalInt, brdIndexInt, addressableBool, addressBool, cmd6804Enum, out eCellStatusArray_DONTCARE, out eDCCMaskStatusArray_DONTCARE, out eAuxStatusArray_DONTCARE, out eStatStatusArray ); }
         /// <summary>
         /// Index 0 drives the right half of the status button, 1 the left half, and 2 the
-        /// mux-diagnose reminder. Only UPDATE_OFF and UPDATE_ON are switched, so other button
+        /// mux-diagnose reminder. Only Normal and Remind are switched, so other button
         /// states are kept. The array must hold at least 3 elements.
         /// </summary>
         protected void readStatusDiagnoseButtonColor6804_Set(bool[] remindRDDIAGNSTATXBoolArray)
-        { if (remindRDDIAGNSTATXBoolArray[0]) { if (btn_RDSTATBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.UPDATE_OFF) { btn_RDSTATBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.UPDATE_ON; } }
-            else { if (btn_RDSTATBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.UPDATE_ON) { btn_RDSTATBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.UPDATE_OFF; } }
-            if (remindRDDIAGNSTATXBoolArray[1]) { if (btn_RDSTATBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.UPDATE_OFF) { btn_RDSTATBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.UPDATE_ON; } }
+        { if (remindRDDIAGNSTATXBoolArray[0]) { if (btn_RDSTATBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Normal) { btn_RDSTATBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Remind; } }
+            else { if (btn_RDSTATBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Remind) { btn_RDSTATBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal; } }
+            if (remindRDDIAGNSTATXBoolArray[1]) { if (btn_RDSTATBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Normal) { btn_RDSTATBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Remind; } }
 
-            else { if (btn_RDSTATBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.UPDATE_ON) { btn_RDSTATBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.UPDATE_OFF; } }
+            else { if (btn_RDSTATBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Remind) { btn_RDSTATBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal; } }
             if (remindRDDIAGNSTATXBoolArray[2]) { gbx_07of08Stat6804.RemindRDDIAGNMUXBool = true; } else { gbx_07of08Stat6804.RemindRDDIAGNMUXBool = false; } }
         protected void readStatusDiagnoseRemindYellow6804_Clear() { bool[] remindRDDIAGNSTATXBoolArray = new bool[3] { false, false, false }; readStatusDiagnoseButtonColor6804_Set(remindRDDIAGNSTATXBoolArray); }
         /// <summary>
@@ -165,7 +165,7 @@ namespace PELDAFEN
         /// </summary>
         protected void singleShot_StartStatusDiagnose6804(int brdTotalInt, int brdIndexInt, bool addressableBool, bool coreSLEEPBool, DaltaZa.TALTENO_Lv0_Device.EStartStat6804 startStatEnum)
         {
-            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = DaltaZa.TALTENO_Lv0_Device.ECmd6804.STCVDC; Byte[] wrByteArray;
+            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = DaltaZa.TALTENO_Lv0_Device.ECmd6804.ADCV; Byte[] wrByteArray;
             bool addressBool = false, doneStartStatDiagnoseBool =false;
             bool[] tagClearStatBoolArray = new bool[8] { true, true, true, true, true, true, true, true };
             string[] sTBR5ByteRevMuxTHSDStringArray = new string[4] { "", "", "", "" };
@@ -185,7 +185,7 @@ namespace PELDAFEN
                 readStatusDiagnoseRemindYellow6804_Set(brdIndexInt); }}
         protected void btn_SingleShot_StartStatusDiagnose6804(DaltaZa.TALTENO_Lv0_Device.EStartStat6804 startStatEnum) { singleShot_StartStatusDiagnose6804(_brdTotalInt, _brdCurrentIndexInt, _addressableBool, _coreSLEEPBool, startStatEnum); }
         protected void btn_SingleShot_ADSTAT6804()
-        { DaltaZa.TALTENO_Lv0_Device.EStartStat6804 startStatEnum = DaltaZa.TALTENO_Lv0_Device.EStartStat6804.AD2k_TMODE_ALLCH; btn_SingleShot_StartStatusDiagnose6804(startStatEnum); }
+        { DaltaZa.TALTENO_Lv0_Device.EStartStat6804 startStatEnum = DaltaZa.TALTENO_Lv0_Device.EStartStat6804.ADSTAT; btn_SingleShot_StartStatusDiagnose6804(startStatEnum); }
         protected void btn_SingleShot_DIAGN6804()
         { DaltaZa.TALTENO_Lv0_Device.EStartStat6804 startStatEnum = DaltaZa.TALTENO_Lv0_Device.EStartStat6804.DIAGN; btn_SingleShot_StartStatusDiagnose6804(startStatEnum); }
         /// <summary>

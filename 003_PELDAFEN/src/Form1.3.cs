@@ -64,7 +64,7 @@ namespace PELDAFEN
             string batteryMonitorString = "";
 
             All_ControlColors.EBatteryMonitor batteryMonitorEnum = 
-                All_ControlColors.EBatteryMonitor.UNDEFINED;
+                All_ControlColors.EBatteryMonitor.OBDEREN6802_1;
 
             bool addressableBool = false;
 
@@ -77,31 +77,31 @@ namespace PELDAFEN
             {
                 case ("OBDEREN6802-2 ADDR"):
                     batteryMonitorEnum =
-                       All_ControlColors.EBatteryMonitor.OBDEREN6802_2_ADDR;
+                       All_ControlColors.EBatteryMonitor.OBDEREN6802_2;
 
                     addressableBool = true;
                     break;
 
                 case ("OBDEREN6803-1-3 DCHAIN"):
                     batteryMonitorEnum =
-                        All_ControlColors.EBatteryMonitor.OBDEREN6803_1_3_DCHAIN;
+                        All_ControlColors.EBatteryMonitor.OBDEREN6803_1_3;
                     break;
 
                 case ("OBDEREN6803-2-4 ADDR"):
                     batteryMonitorEnum =
-                        All_ControlColors.EBatteryMonitor.OBDEREN6803_2_4_ADDR;
+                        All_ControlColors.EBatteryMonitor.OBDEREN6803_2_4;
 
                     addressableBool = true;
                     break;
                 
                 case ("TALTENO-1 DCHAIN"):
                     batteryMonitorEnum =
-                        All_ControlColors.EBatteryMonitor.TALTENO_1_DCHAIN;
+                        All_ControlColors.EBatteryMonitor.TALTENO_1;
                     break;
 
                 case ("TALTENO-2 ADDR"):
                     batteryMonitorEnum =
-                        All_ControlColors.EBatteryMonitor.TALTENO_2_ADDR;
+                        All_ControlColors.EBatteryMonitor.TALTENO_2;
 
                     addressableBool = true;
                     break;
@@ -281,13 +281,13 @@ namespace PELDAFEN
             if(itemCheckedBool)
             {
                 pnl_Datalog.DatalogModeEnum =
-                    All_ControlColors.EDatalogMode.ENABLED;
+                    All_ControlColors.EDatalogMode.Enabled;
             }
 
             else
             {
                 pnl_Datalog.DatalogModeEnum =
-                    All_ControlColors.EDatalogMode.DISABLED;
+                    All_ControlColors.EDatalogMode.Disabled;
             }
 
             // Logging is re-armed with true whether it was enabled or disabled.

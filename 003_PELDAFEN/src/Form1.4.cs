@@ -658,11 +658,11 @@ namespace PELDAFEN
 
             if (chkBool)
             {
-                btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.YellowStart;
+                btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
             }
             else
             {
-                btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Pending;
+                btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
         }//End of "pLADC_KeepAwake_Arm()"
 

@@ -28,74 +28,74 @@ namespace PELDAFEN {
             // button still showing that reminder, so any other button state is left untouched in
             // both directions.
             if( RemindSTXXDcRDFLgBoolArray[0] ) {
-                if( btn_RDCV.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDCV.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDCV.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDCV.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if( btn_RDCV.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDCV.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_RDCV.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDCV.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
             if( RemindSTXXDcRDFLgBoolArray[1] ) {
-                if( btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if( btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
             if( RemindSTXXDcRDFLgBoolArray[2] ) {
-                if( btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
-                if( btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if( btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
-                if( btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
             if( RemindSTXXDcRDFLgBoolArray[3] ) {
-                if( btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if( btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
             if( RemindSTXXDcRDFLgBoolArray[4] ) {
-                if( btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if( btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
             // The two start commands at indexes 5 and 6 use the blue reminder where the read
             // commands use yellow, and they clear only from blue back to idle.
             if( RemindSTXXDcRDFLgBoolArray[5] ) {
-                if( btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindBlue;
+                if( btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DCCPermit;
                 }
             } else {
-                if( btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindBlue ) {
-                    btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DCCPermit ) {
+                    btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
             if( RemindSTXXDcRDFLgBoolArray[6] ) {
-                if( btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindBlue;
+                if( btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DCCPermit;
                 }
             } else {
-                if( btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindBlue ) {
-                    btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DCCPermit ) {
+                    btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
         }
@@ -108,12 +108,12 @@ namespace PELDAFEN {
             bool RemindRDTMPBool = false;
             RemindRDTMPBool = OBDEREN6803Array[brdIndexInt].RemindRDTMPBool;
             if( RemindRDTMPBool ) {
-                if( btn_RDTMP.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDTMP.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDTMP.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDTMP.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if( btn_RDTMP.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDTMP.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if( btn_RDTMP.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDTMP.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
         }
@@ -245,12 +245,12 @@ namespace PELDAFEN {
         protected void readDiagnosticsRemindYellow_Set( int brdIndexInt ) { bool RemindRDDGNRBool = false;
             RemindRDDGNRBool = OBDEREN6803Array[brdIndexInt].RemindRDDGNRBool;
             if( RemindRDDGNRBool ) {
-                if( btn_RDDGNR.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDDGNR.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if( btn_RDDGNR.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDDGNR.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if ( btn_RDDGNR.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDDGNR.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if ( btn_RDDGNR.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDDGNR.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace PELDAFEN {
         /// </summary>
         protected void frm_tab_SetupDiagnostics_Select() {
             bool diagnosticsTabBool = false;
-            int _brdCurrentIndexInt =  (int)this._brdCurrentIndexInt;
+            int _brdCurrentIndexInt =  (int)Form1._brdCurrentIndexInt;
             if (frm_tab_SetupDiagnostics.SelectedIndex != 0 ) {
                 diagnosticsTabBool = true;
             }
@@ -510,21 +510,21 @@ namespace PELDAFEN {
             bool [] RemindWRRDCFGBoolArray = new bool [2];
             RemindWRRDCFGBoolArray = (bool[]) OBDEREN6803Array[brdIndexInt].RemindWRRDCFGBoolArray.Clone();
             if ( RemindWRRDCFGBoolArray[0] ) {
-                if ( btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if ( btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if ( btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if ( btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
             if ( RemindWRRDCFGBoolArray[1] ) {
-                if ( btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdYellowIdle ) {
-                    btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdRemindYellow;
+                if ( btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal ) {
+                    btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             } else {
-                if ( btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BtnCmdRemindYellow ) {
-                    btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BtnCmdYellowIdle;
+                if ( btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind ) {
+                    btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                 }
             }
         }

@@ -624,7 +624,7 @@ namespace PELDAFEN
             switch (_timerCntInt)
             {
                 case 0:
-                    btn_PLADC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Active;
+                    btn_PLADC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.KeepAwake;
                     keepAwake_PLADC();
                     break;
 

@@ -362,9 +362,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDDGNR)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDDGNR)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_RDDGNR)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_RDDGNR)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_RDDGNR)).BtnCmdTextString = "READ DIAG";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDDGNR)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.OneTitleAddr;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDDGNR)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadVoltHexVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDDGNR)).ChkValueBool = false;
             this.btn_RDDGNR.Location = new System.Drawing.Point(451, 103);
             this.btn_RDDGNR.Margin = new System.Windows.Forms.Padding(0);
@@ -385,9 +385,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_DAGN)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_DAGN)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_DAGN)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_DAGN)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_DAGN)).BtnCmdTextString = "DIAGNOSE";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_DAGN)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_DAGN)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_DAGN)).ChkValueBool = false;
             this.btn_DAGN.Location = new System.Drawing.Point(349, 103);
             this.btn_DAGN.Margin = new System.Windows.Forms.Padding(0);
@@ -425,7 +425,7 @@ namespace PELDAFEN
             this.gbx_DGNR.ShowHexBool = false;
             this.gbx_DGNR.Size = new System.Drawing.Size(202, 100);
             this.gbx_DGNR.TabIndex = 296;
-            this.gbx_DGNR.TextModeEnum = CyveLin.All_ControlColors.ETextStatus.Bad;
+            this.gbx_DGNR.TextModeEnum = CyveLin.All_ControlColors.ETextStatus.ErrorMisMatch;
             // 
             // timer1
             // 
@@ -1115,7 +1115,7 @@ namespace PELDAFEN
             // 
             // gbx_ADCset6804
             // 
-            this.gbx_ADCset6804.ADCModeEnum = DaltaZa.TALTENO_Lv0_Device.EADCMode.MD11_NORMAL_422Hz;
+            this.gbx_ADCset6804.ADCModeEnum = DaltaZa.TALTENO_Lv0_Device.EADCMode.Normal;
             this.gbx_ADCset6804.Location = new System.Drawing.Point(116, 184);
             this.gbx_ADCset6804.Margin = new System.Windows.Forms.Padding(0);
             this.gbx_ADCset6804.MaximumSize = new System.Drawing.Size(110, 76);
@@ -1126,7 +1126,7 @@ namespace PELDAFEN
             // 
             // gbx_Isource6804
             // 
-            this.gbx_Isource6804.ISourceEnum = DaltaZa.TALTENO_Lv0_Device.EISource.NOT_USED_00;
+            this.gbx_Isource6804.ISourceEnum = DaltaZa.TALTENO_Lv0_Device.EISource.PullDown;
             this.gbx_Isource6804.Location = new System.Drawing.Point(116, 258);
             this.gbx_Isource6804.Margin = new System.Windows.Forms.Padding(0);
             this.gbx_Isource6804.MaximumSize = new System.Drawing.Size(110, 48);
@@ -1161,7 +1161,7 @@ namespace PELDAFEN
             this.gbx_CONTINUOUSCells6804.MinimumSize = new System.Drawing.Size(110, 160);
             this.gbx_CONTINUOUSCells6804.Name = "gbx_CONTINUOUSCells6804";
             this.gbx_CONTINUOUSCells6804.Size = new System.Drawing.Size(110, 160);
-            this.gbx_CONTINUOUSCells6804.StartCellsEnum = ((DaltaZa.TALTENO_Lv0_Device.EStartCells6804)((DaltaZa.TALTENO_Lv0_Device.EStartCells6804.MD01_ADC_FAST_27kHz | DaltaZa.TALTENO_Lv0_Device.EStartCells6804.DCP_DIS_0 | DaltaZa.TALTENO_Lv0_Device.EStartCells6804.CH_ALL_CELLS_0)));
+            this.gbx_CONTINUOUSCells6804.StartCellsEnum = DaltaZa.TALTENO_Lv0_Device.EStartCells6804.ADCV;
             this.gbx_CONTINUOUSCells6804.TabIndex = 358;
             this.gbx_CONTINUOUSCells6804.Visible = false;
             // 
@@ -1169,9 +1169,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAXDC)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAXDC)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_ADCVAXDC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_ADCVAXDC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_ADCVAXDC.BtnCmdTextString = "STCELLDC+AUX";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAXDC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoAddrBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAXDC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkNotVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAXDC)).ChkValueBool = false;
             this.btn_ADCVAXDC.Location = new System.Drawing.Point(4, 114);
             this.btn_ADCVAXDC.Margin = new System.Windows.Forms.Padding(0);
@@ -1191,9 +1191,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWDC)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWDC)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_STOWDC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_STOWDC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_STOWDC.BtnCmdTextString = "STARTOPEN DCC";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWDC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoAddrBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWDC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkNotVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWDC)).ChkValueBool = false;
             this.btn_STOWDC.Location = new System.Drawing.Point(4, 74);
             this.btn_STOWDC.Margin = new System.Windows.Forms.Padding(0);
@@ -1213,9 +1213,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVDC)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVDC)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_STCVDC)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_STCVDC)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_STCVDC)).BtnCmdTextString = "STARTCELL DCC";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVDC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVDC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVDC)).ChkValueBool = false;
             this.btn_STCVDC.Location = new System.Drawing.Point(4, 16);
             this.btn_STCVDC.Margin = new System.Windows.Forms.Padding(0);
@@ -1250,11 +1250,11 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVCA)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVCA)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_RDCVCA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_RDCVCA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_RDCVCA.BtnCmdLeftTextString = " 7- 9";
-            this.btn_RDCVCA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_RDCVCA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_RDCVCA.BtnCmdRightTextString = " 1- 3";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVCA)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoAddrTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVCA)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadVoltHexNotVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVCA)).ChkValueBool = false;
             this.btn_RDCVCA.Location = new System.Drawing.Point(4, 56);
             this.btn_RDCVCA.Margin = new System.Windows.Forms.Padding(0);
@@ -1273,11 +1273,11 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVDB)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVDB)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_RDCVDB.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_RDCVDB.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_RDCVDB.BtnCmdLeftTextString = "10-12";
-            this.btn_RDCVDB.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_RDCVDB.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_RDCVDB.BtnCmdRightTextString = " 4- 6";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVDB)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.OneTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVDB)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadHexOnly;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCVDB)).ChkValueBool = false;
             this.btn_RDCVDB.Location = new System.Drawing.Point(4, 16);
             this.btn_RDCVDB.Margin = new System.Windows.Forms.Padding(0);
@@ -1312,9 +1312,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAX)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAX)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_ADCVAX.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_ADCVAX.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_ADCVAX.BtnCmdTextString = "STCELL+AUX";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAX)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoAddrBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAX)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkNotVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADCVAX)).ChkValueBool = false;
             this.btn_ADCVAX.Location = new System.Drawing.Point(4, 114);
             this.btn_ADCVAX.Margin = new System.Windows.Forms.Padding(0);
@@ -1334,9 +1334,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWAD)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWAD)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_STOWAD.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_STOWAD.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_STOWAD.BtnCmdTextString = "START OPEN";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWAD)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoAddrBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWAD)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkNotVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STOWAD)).ChkValueBool = false;
             this.btn_STOWAD.Location = new System.Drawing.Point(4, 74);
             this.btn_STOWAD.Margin = new System.Windows.Forms.Padding(0);
@@ -1356,9 +1356,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVAD)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVAD)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_STCVAD)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_STCVAD)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_STCVAD)).BtnCmdTextString = "START CELL";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVAD)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVAD)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STCVAD)).ChkValueBool = false;
             this.btn_STCVAD.Location = new System.Drawing.Point(4, 16);
             this.btn_STCVAD.Margin = new System.Windows.Forms.Padding(0);
@@ -1378,9 +1378,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDFLG)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDFLG)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_RDFLG.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_RDFLG.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_RDFLG.BtnCmdTextString = "READ FLAG";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDFLG)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.OneTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDFLG)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadHexOnly;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDFLG)).ChkValueBool = false;
             this.btn_RDFLG.Location = new System.Drawing.Point(120, 10);
             this.btn_RDFLG.Margin = new System.Windows.Forms.Padding(0);
@@ -1412,9 +1412,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADSTAT)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADSTAT)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_ADSTAT)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_ADSTAT)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_ADSTAT)).BtnCmdTextString = "START STATUS SumOfCells,ITMP VregA, VregD";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADSTAT)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADSTAT)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADSTAT)).ChkValueBool = false;
             this.btn_ADSTAT.Location = new System.Drawing.Point(4, 16);
             this.btn_ADSTAT.Margin = new System.Windows.Forms.Padding(0);
@@ -1446,11 +1446,11 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDSTATBA)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDSTATBA)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDSTATBA)).BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDSTATBA)).BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDSTATBA)).BtnCmdLeftTextString = "THSD REV VregD";
-            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDSTATBA)).BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDSTATBA)).BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDSTATBA)).BtnCmdRightTextString = "SOC ITMP VregA";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDSTATBA)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.OneTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDSTATBA)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadHexOnly;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDSTATBA)).ChkValueBool = false;
             this.btn_RDSTATBA.Location = new System.Drawing.Point(4, 16);
             this.btn_RDSTATBA.Margin = new System.Windows.Forms.Padding(0);
@@ -1481,9 +1481,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADAX)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADAX)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_ADAX)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_ADAX)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_ADAX)).BtnCmdTextString = "START AUX    GPIO 1-5    VREF2";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADAX)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADAX)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_ADAX)).ChkValueBool = false;
             this.btn_ADAX.Location = new System.Drawing.Point(4, 16);
             this.btn_ADAX.Margin = new System.Windows.Forms.Padding(0);
@@ -1515,11 +1515,11 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDAUXBA)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDAUXBA)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDAUXBA)).BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDAUXBA)).BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDAUXBA)).BtnCmdLeftTextString = "VREF2 GPIO 4-5";
-            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDAUXBA)).BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDAUXBA)).BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdDual1Title)(this.btn_RDAUXBA)).BtnCmdRightTextString = "    GPIO 1-3";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDAUXBA)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.OneTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDAUXBA)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadHexOnly;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDAUXBA)).ChkValueBool = false;
             this.btn_RDAUXBA.Location = new System.Drawing.Point(4, 16);
             this.btn_RDAUXBA.Margin = new System.Windows.Forms.Padding(0);
@@ -1624,7 +1624,7 @@ namespace PELDAFEN
             // gbx_06Aux6804
             // 
             this.gbx_06Aux6804.AuxStatusEnumArray = null;
-            this.gbx_06Aux6804.DoneStartAuxEnum = CyveLin.Gbx_L0e_06Aux6804.EDoneStartAux.NoStartAux;
+            this.gbx_06Aux6804.DoneStartAuxEnum = CyveLin.Gbx_L0e_06Aux6804.EDoneStartAux.None;
             this.gbx_06Aux6804.Location = new System.Drawing.Point(2, 2);
             this.gbx_06Aux6804.Margin = new System.Windows.Forms.Padding(0);
             this.gbx_06Aux6804.Name = "gbx_06Aux6804";
@@ -1698,10 +1698,10 @@ namespace PELDAFEN
             this.gbx_07of08Stat6804.ShowHexBool = false;
             this.gbx_07of08Stat6804.Size = new System.Drawing.Size(266, 216);
             this.gbx_07of08Stat6804.StatStatusEnumArray = new CyveLin.All_ControlColors.ETempStatus[] {
-        CyveLin.All_ControlColors.ETempStatus.Norm,
-        CyveLin.All_ControlColors.ETempStatus.Norm,
-        CyveLin.All_ControlColors.ETempStatus.Norm,
-        CyveLin.All_ControlColors.ETempStatus.Norm};
+        CyveLin.All_ControlColors.ETempStatus.NormalMatch,
+        CyveLin.All_ControlColors.ETempStatus.NormalMatch,
+        CyveLin.All_ControlColors.ETempStatus.NormalMatch,
+        CyveLin.All_ControlColors.ETempStatus.NormalMatch};
             this.gbx_07of08Stat6804.TabIndex = 364;
             // 
             // lbl_STATReturn
@@ -1792,8 +1792,8 @@ namespace PELDAFEN
             this.gbx_VUVVOV6804.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.gbx_VUVVOV6804.Size = new System.Drawing.Size(144, 152);
             this.gbx_VUVVOV6804.TabIndex = 348;
-            this.gbx_VUVVOV6804.TextVOVStatusEnum = CyveLin.All_ControlColors.ETextStatus.Bad;
-            this.gbx_VUVVOV6804.TextVUVStatusEnum = CyveLin.All_ControlColors.ETextStatus.Bad;
+            this.gbx_VUVVOV6804.TextVOVStatusEnum = CyveLin.All_ControlColors.ETextStatus.ErrorMisMatch;
+            this.gbx_VUVVOV6804.TextVUVStatusEnum = CyveLin.All_ControlColors.ETextStatus.ErrorMisMatch;
             this.gbx_VUVVOV6804.VOVadjustMatchBool = true;
             this.gbx_VUVVOV6804.VOVadjustUshort = ((ushort)(0));
             this.gbx_VUVVOV6804.VUVadjustMatchBool = true;
@@ -1939,7 +1939,7 @@ namespace PELDAFEN
             // pnl_Datalog
             // 
             this.pnl_Datalog.BatteryMonitorEnum = CyveLin.All_ControlColors.EBatteryMonitor.OBDEREN6802_1;
-            this.pnl_Datalog.DatalogModeEnum = CyveLin.All_ControlColors.EDatalogMode.ModeOne;
+            this.pnl_Datalog.DatalogModeEnum = CyveLin.All_ControlColors.EDatalogMode.Disabled;
             this.pnl_Datalog.Location = new System.Drawing.Point(790, 598);
             this.pnl_Datalog.Margin = new System.Windows.Forms.Padding(0);
             this.pnl_Datalog.MaximumSize = new System.Drawing.Size(100, 72);
@@ -1977,9 +1977,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCV)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCV)).BrdCurrentIndexInt = ((int)(0));
-            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_RDCV)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_RDCV)).BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             ((CyveLin.Btn_Lv1_CmdSingle1Title)(this.btn_RDCV)).BtnCmdTextString = "ALL  1-12";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCV)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoAddrTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCV)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadVoltHexNotVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCV)).ChkValueBool = false;
             this.btn_RDCV.Location = new System.Drawing.Point(1773, 217);
             this.btn_RDCV.Margin = new System.Windows.Forms.Padding(0);
@@ -1998,18 +1998,18 @@ namespace PELDAFEN
             // gbx_12Cells6804
             // 
             this.gbx_12Cells6804.CellStatusEnumArray = new CyveLin.All_ControlColors.ECellStatus[] {
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed,
-        CyveLin.All_ControlColors.ECellStatus.NotUsed};
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy,
+        CyveLin.All_ControlColors.ECellStatus.StandBy};
             this.gbx_12Cells6804.CFGR123writeByteArray = new byte[] {
         ((byte)(0)),
         ((byte)(0)),
@@ -2018,18 +2018,18 @@ namespace PELDAFEN
         ((byte)(0)),
         ((byte)(0))};
             this.gbx_12Cells6804.DCCMaskStatusEnumArray = new CyveLin.All_ControlColors.EDCCMaskStatus[] {
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither,
-        CyveLin.All_ControlColors.EDCCMaskStatus.Neither};
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None,
+        CyveLin.All_ControlColors.EDCCMaskStatus.None};
             this.gbx_12Cells6804.DoneStartCellsBool = false;
             this.gbx_12Cells6804.Location = new System.Drawing.Point(56, 27);
             this.gbx_12Cells6804.Margin = new System.Windows.Forms.Padding(0);
@@ -2058,9 +2058,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STTMPAD)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STTMPAD)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_STTMPAD.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_STTMPAD.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_STTMPAD.BtnCmdTextString = "START TEMP";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STTMPAD)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STTMPAD)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_STTMPAD)).ChkValueBool = false;
             this.btn_STTMPAD.Location = new System.Drawing.Point(1479, 698);
             this.btn_STTMPAD.Margin = new System.Windows.Forms.Padding(0);
@@ -2081,9 +2081,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDTMP)).AddressableBool = true;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDTMP)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_RDTMP.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_RDTMP.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_RDTMP.BtnCmdTextString = "READ TEMP";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDTMP)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.OneTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDTMP)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadHexOnly;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDTMP)).ChkValueBool = false;
             this.btn_RDTMP.Location = new System.Drawing.Point(1589, 698);
             this.btn_RDTMP.Margin = new System.Windows.Forms.Padding(0);
@@ -2138,9 +2138,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCFG)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCFG)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_RDCFG.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_RDCFG.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_RDCFG.BtnCmdTextString = "READ CONFIG";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCFG)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.OneTwoBtnCmdTitleTop;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCFG)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.ReadHexOnly;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_RDCFG)).ChkValueBool = false;
             this.btn_RDCFG.Location = new System.Drawing.Point(906, 164);
             this.btn_RDCFG.Margin = new System.Windows.Forms.Padding(0);
@@ -2160,9 +2160,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_WRCFG)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_WRCFG)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_WRCFG.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_WRCFG.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_WRCFG.BtnCmdTextString = "WRITE CONFIG";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_WRCFG)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_WRCFG)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_WRCFG)).ChkValueBool = true;
             this.btn_WRCFG.Location = new System.Drawing.Point(796, 164);
             this.btn_WRCFG.Margin = new System.Windows.Forms.Padding(0);
@@ -2182,9 +2182,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLINT)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLINT)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_PLINT.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_PLINT.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_PLINT.BtnCmdTextString = "POLL INT";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLINT)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLINT)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLINT)).ChkValueBool = false;
             this.btn_PLINT.Location = new System.Drawing.Point(1773, 174);
             this.btn_PLINT.Margin = new System.Windows.Forms.Padding(0);
@@ -2204,9 +2204,9 @@ namespace PELDAFEN
             // 
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLADC)).AddressableBool = false;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLADC)).BrdCurrentIndexInt = ((int)(0));
-            this.btn_PLADC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Norm;
+            this.btn_PLADC.BtnCmdStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
             this.btn_PLADC.BtnCmdTextString = "POLL ADC";
-            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLADC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.NoTitles;
+            ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLADC)).BtnModeEnum = CyveLin.Btn_Lv0_Cmd1TitleBase.EBtnMode.WriteChkVisible;
             ((CyveLin.Btn_Lv0_Cmd1TitleBase)(this.btn_PLADC)).ChkValueBool = false;
             this.btn_PLADC.Location = new System.Drawing.Point(906, 122);
             this.btn_PLADC.Margin = new System.Windows.Forms.Padding(0);
@@ -2300,9 +2300,9 @@ namespace PELDAFEN
             this.gbx_3Temps.Size = new System.Drawing.Size(136, 216);
             this.gbx_3Temps.TabIndex = 30;
             this.gbx_3Temps.TempStatusEnumArray = new CyveLin.All_ControlColors.ETempStatus[] {
-        CyveLin.All_ControlColors.ETempStatus.Norm,
-        CyveLin.All_ControlColors.ETempStatus.Norm,
-        CyveLin.All_ControlColors.ETempStatus.Norm};
+        CyveLin.All_ControlColors.ETempStatus.NormalMatch,
+        CyveLin.All_ControlColors.ETempStatus.NormalMatch,
+        CyveLin.All_ControlColors.ETempStatus.NormalMatch};
             // 
             // gbx_FLGR
             // 

@@ -19,7 +19,7 @@ namespace PELDAFEN
         /// <summary>
         /// Until a command is chosen, the current command is POLLADC.
         /// </summary>
-        protected static TALTENO_Lv0_Device.ECmd6804 _currentCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.POLLADC;
+        protected static TALTENO_Lv0_Device.ECmd6804 _currentCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.PLADC;
 
         protected static bool _keepAwakeOnBool = false;
         protected static bool _rDCVAShowHexBool = false;

@@ -15,7 +15,7 @@ namespace PELDAFEN
         #region Single Shot - Read Cfg Reg 6804
         protected void singleShot_ReadConfig6804(int brdTotalInt, int brdIndexInt, bool addressableBool, bool coreSLEEPBool)
         {
-            TALTENO_Lv0_Device.ECmd6804 eWRCmd6804 = TALTENO_Lv0_Device.ECmd6804.ReadConfigDea;
+            TALTENO_Lv0_Device.ECmd6804 eWRCmd6804 = TALTENO_Lv0_Device.ECmd6804.RDCFG;
 
             // Saved before the transfer so the PEC error display names the command even if the
             // read fails.
@@ -133,7 +133,7 @@ namespace PELDAFEN
         protected void singleShot_StartCells6804(int brdTotalInt, int brdIndexInt, bool addressableBool, bool coreSLEEPBool,
                                                     TALTENO_Lv0_Device.EStartCells6804 startCellsEnum)
         {
-            TALTENO_Lv0_Device.ECmd6804 eCmd6804 = TALTENO_Lv0_Device.ECmd6804.StartADCVCommonBothAdDC;
+            TALTENO_Lv0_Device.ECmd6804 eCmd6804 = TALTENO_Lv0_Device.ECmd6804.ADCV;
             byte[] adcvByteArray;
             bool idleReturnErrBool = false;
             // Self-test flags are always overwritten here; they are passed as rdLocalStatusBool,
@@ -178,7 +178,7 @@ namespace PELDAFEN
 
                 // Only the combined cell-and-aux start invalidates the aux readings, so only then
                 // is the aux display cleared.
-                if (eCmd6804 == TALTENO_Lv0_Device.ECmd6804.StartADCVAXCommonBothAdDC)
+                if (eCmd6804 == TALTENO_Lv0_Device.ECmd6804.ADCVAX)
                 {
                     bool[] eAuxBlankBoolArray = new bool[] { true, true, true, true, true, true };
                     local_06AuxDisplay6804_DoneStart_Set(brdIndexInt, out eAuxBlankBoolArray);
@@ -368,19 +368,19 @@ namespace PELDAFEN
                 switch (startCV6804RuntimeIndexInt)
                 {
                     case 0:
-                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageACea;
+                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.RDCVA;
                         break;
                     case 1:
-                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageBceb;
+                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.RDCVB;
                         break;
                     case 2:
-                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageCcec;
+                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.RDCVC;
                         break;
                     case 3:
-                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageDced;
+                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.RDCVD;
                         break;
                     default:
-                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageACea;
+                        atomCVRDCmdEnum = TALTENO_Lv0_Device.ECmd6804.RDCVA;
                         break;
                 }
                 // Single addressed read needs only the selected board's command; otherwise
@@ -440,7 +440,7 @@ namespace PELDAFEN
             if (spiStatusBool == false)
             {
                 bool addressStartCellsBool = false;
-                TALTENO_Lv0_Device.EReadCells6804 rdRegEnum = TALTENO_Lv0_Device.EReadCells6804.CellVoltageACea;
+                TALTENO_Lv0_Device.EReadCells6804 rdRegEnum = TALTENO_Lv0_Device.EReadCells6804.RDCVA;
 
                 _wDTimeoutCntInt = 0;
 
@@ -465,7 +465,7 @@ namespace PELDAFEN
                 gbx_12Cells6804.Cells_Update(rdRegEnum, selfTestModeInt, u16Vhex, fVoltV, eCellStatusArray, eDCCMaskStatusArray);
 
                 // display Packet Error values
-                gbx_PEC6804.RDcmdDisplayUpdate(TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageDced, _currentWrByteArray, checkCVRDCByteArray, checkCVRDDByteArray);
+                gbx_PEC6804.RDcmdDisplayUpdate(TALTENO_Lv0_Device.ECmd6804.RDCVD, _currentWrByteArray, checkCVRDCByteArray, checkCVRDDByteArray);
             }
         }
 
@@ -580,46 +580,46 @@ namespace PELDAFEN
 
         protected void btn_SingleShot_ADCV6804()
         {
-            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADCVCommonBothAdDC;
+            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADCV;
             btn_SingleShot_StartCells6804(startCellsEnum);
         }
 
         protected void btn_SingleShot_ADOW6804()
         {
-            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADOWCommonBothAdDC;
+            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADOW;
             btn_SingleShot_StartCells6804(startCellsEnum);
         }
 
         protected void btn_SingleShot_ADCVDC6804()
         {
-            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADCVonlyDC;
+            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADCVDC;
             btn_SingleShot_StartCells6804(startCellsEnum);
         }
 
         protected void btn_SingleShot_ADOWDC6804()
         {
-            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADOWonlyDC;
+            TALTENO_Lv0_Device.EStartCells6804 startCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADOWDC;
             btn_SingleShot_StartCells6804(startCellsEnum);
         }
 
         protected void btn_SingleShot_RDCVA6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageACea;
+            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.RDCVA;
             btn_SingleShot_ReadCells6804(ecmd6804);
         }
         protected void btn_SingleShot_RDCVB6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageBceb;
+            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.RDCVB;
             btn_SingleShot_ReadCells6804(ecmd6804);
         }
         protected void btn_SingleShot_RDCVC6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageCcec;
+            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.RDCVC;
             btn_SingleShot_ReadCells6804(ecmd6804);
         }
         protected void btn_SingleShot_RDCVD6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.ReadCellVoltageDced;
+            TALTENO_Lv0_Device.ECmd6804 ecmd6804 = TALTENO_Lv0_Device.ECmd6804.RDCVD;
             btn_SingleShot_ReadCells6804(ecmd6804);
         }
         #endregion
@@ -648,6 +648,43 @@ namespace PELDAFEN
 
             // write time plus to CSV file
             pnl_Datalog.DLogCSVFile_WriteLine(dLogCSVString);
+        }
+
+        /// <summary>
+        /// Opens a new CSV file whose header lines join every device's header lines in board
+        /// order, as the rows join their CSV text.
+        /// </summary>
+        protected void datalogCSV_Stack6804_New()
+        {
+            string[] headerStringArray = new string[pnl_Datalog.DLogHeaderLinesInt];
+
+            for (int lineInt = 0; lineInt < headerStringArray.Length; lineInt++)
+            {
+                headerStringArray[lineInt] = "";
+                for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
+                {
+                    headerStringArray[lineInt] += TALTENOArray[indexInt].DLogHeaderStringArray[lineInt];
+                }
+            }
+            pnl_Datalog.DLogCSVFile_Open(headerStringArray);
+        }
+
+        /// <summary>
+        /// Writes every device's footer lines, in board order, and closes the CSV file.
+        /// </summary>
+        protected void datalogCSV_Stack6804_Close()
+        {
+            string[] footerStringArray = new string[pnl_Datalog.DLogFooterLinesInt];
+
+            for (int lineInt = 0; lineInt < footerStringArray.Length; lineInt++)
+            {
+                footerStringArray[lineInt] = "";
+                for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
+                {
+                    footerStringArray[lineInt] += TALTENOArray[indexInt].DLogFooterStringArray[lineInt];
+                }
+            }
+            pnl_Datalog.DLogCSVFile_Close(true, footerStringArray);
         }
         #endregion
 

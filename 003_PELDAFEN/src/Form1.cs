@@ -391,28 +391,28 @@ namespace PELDAFEN
             //
             if (bRemindRDWRCFGBoolArray[0])
             {
-                // Yellow is applied only over DEFAULT and cleared only from YELLOW_REMIND, so any
+                // Yellow is applied only over Normal and cleared only from Remind, so any
                 // other status set elsewhere is never overwritten by the reminder.
-                if (btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_RDCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_RDCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (bRemindRDWRCFGBoolArray[1])
             {
-                if (btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_WRCFG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_WRCFG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
         }
 
@@ -426,111 +426,111 @@ namespace PELDAFEN
                 // halves of the two combined cell-read buttons, entry 4 to RDFLG, entry 5 to the
                 // right half of RDAUXBA, and entries 6 to 8 to the start buttons, which use the
                 // blue-yellow reminder instead of plain yellow.
-                if (btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_RDCVCA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_RDCVCA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[1])
             {
-                if (btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_RDCVDB.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_RDCVDB.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[2])
             {
-                if (btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_RDCVCA.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_RDCVCA.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[3])
             {
-                if (btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_RDCVDB.BtnCmdLeftStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_RDCVDB.BtnCmdLeftStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[4])
             {
-                if (btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_RDFLG.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_RDFLG.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[5])
             {
-                if (btn_RDAUXBA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_RDAUXBA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_RDAUXBA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.YELLOW_REMIND;
+                    btn_RDAUXBA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Remind;
                 }
             }
-            else if (btn_RDAUXBA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.YELLOW_REMIND)
+            else if (btn_RDAUXBA.BtnCmdRightStatusEnum == All_ControlColors.EBtnStatus.Remind)
             {
-                btn_RDAUXBA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_RDAUXBA.BtnCmdRightStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[6])
             {
-                if (btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BLUE_YELLOW_REMIND;
+                    btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DCCPermit;
                 }
             }
-            else if (btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BLUE_YELLOW_REMIND)
+            else if (btn_STCVDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DCCPermit)
             {
-                btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_STCVDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
 
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[7])
             {
-                if (btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BLUE_YELLOW_REMIND;
+                    btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DCCPermit;
                 }
             }
-            else if (btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BLUE_YELLOW_REMIND)
+            else if (btn_STOWDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DCCPermit)
             {
-                btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_STOWDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
             //
             if (remindADXXDcRDAUXaFLgCVxBoolArray[8])
             {
-                if (btn_ADCVAXDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DEFAULT)
+                if (btn_ADCVAXDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.Normal)
                 {
-                    btn_ADCVAXDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BLUE_YELLOW_REMIND;
+                    btn_ADCVAXDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DCCPermit;
                 }
             }
-            else if (btn_ADCVAXDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.BLUE_YELLOW_REMIND)
+            else if (btn_ADCVAXDC.BtnCmdStatusEnum == All_ControlColors.EBtnStatus.DCCPermit)
             {
-                btn_ADCVAXDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                btn_ADCVAXDC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
         }
 
@@ -558,7 +558,7 @@ namespace PELDAFEN
         {
             // One conversion start followed by reads of groups A to D, in that order, so that all
             // four groups come from the same conversion.
-            TALTENO_Lv0_Device.EStartCells6804 el6804StartCellsEnum = TALTENO_Lv0_Device.EStartCells6804.MD3DCP0;
+            TALTENO_Lv0_Device.EStartCells6804 el6804StartCellsEnum = TALTENO_Lv0_Device.EStartCells6804.ADCV;
             TALTENO_Lv0_Device.ECmd6804[] ld6804CmdArray = new TALTENO_Lv0_Device.ECmd6804[4]
             {
                 TALTENO_Lv0_Device.ECmd6804.RDCVA,TALTENO_Lv0_Device.ECmd6804.RDCVB,
@@ -582,14 +582,14 @@ namespace PELDAFEN
             switch (_keepAwakeCntInt)
             {
                 case 0:
-                    btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.BLUE_RDY4VOLTS;
+                    btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.KeepAwake;
                     keepAwake6804_PLADC();
                     break;
                 case 3:
                     keepAwake6804_PLADC();
                     break;
                 case 4:
-                    btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.DEFAULT;
+                    btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;
                     break;
             }
                 _keepAwakeCntInt++;

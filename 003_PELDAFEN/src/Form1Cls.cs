@@ -10,7 +10,6 @@ using Microsoft.Win32;
 
 using DaltaZa;
 using CyveLin;
-using DemoChoose;
 using SPI_Devices;
 
 namespace PELDAFEN
@@ -79,11 +78,11 @@ namespace PELDAFEN
                 // A or B; any other command leaves the address checksum flag false.
                 switch (cmd6804Enum)
                 {
-                    case TALTENO_Lv0_Device.ECmd6804.STATAD12_TSREF1:
+                    case TALTENO_Lv0_Device.ECmd6804.RDSTATA:
                         pecAddressStatBool = ((TALTENO_Lv0_Device)TALTENOArray[brdIndexInt]).AddressRDSTATABool;
                         break;
 
-                    case TALTENO_Lv0_Device.ECmd6804.STDIAGN13:
+                    case TALTENO_Lv0_Device.ECmd6804.RDSTATB:
                         pecAddressStatBool = ((TALTENO_Lv0_Device)TALTENOArray[brdIndexInt]).AddressRDSTATBBool;
                         // The flags panel is refreshed only for a group B read that was asked for
                         // as flags, not for diagnose or mux reads.
@@ -132,26 +131,26 @@ namespace PELDAFEN
         }
         protected void btn_SingleShot_RDSTATB6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 startRDSTATB_Enum = TALTENO_Lv0_Device.ECmd6804.STDIAGN13;
-            TALTENO_Lv0_Device.EReadStat6804 readRDSTATB_Enum = TALTENO_Lv0_Device.EReadStat6804.RDSTATB_DIAGN;
+            TALTENO_Lv0_Device.ECmd6804 startRDSTATB_Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATB;
+            TALTENO_Lv0_Device.EReadStat6804 readRDSTATB_Enum = TALTENO_Lv0_Device.EReadStat6804.RDSTATB;
             btn_SingleShot_ReadStatusDiagnose6804(startRDSTATB_Enum, readRDSTATB_Enum);
         }
         protected void btn_SingleShot_ReadFlags6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 startFLAGS_Enum = TALTENO_Lv0_Device.ECmd6804.STDIAGN13;
+            TALTENO_Lv0_Device.ECmd6804 startFLAGS_Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATB;
             TALTENO_Lv0_Device.EReadStat6804 readRDSTATB_Enum = TALTENO_Lv0_Device.EReadStat6804.RDSTATB_FLAGS;
             btn_SingleShot_ReadStatusDiagnose6804(startFLAGS_Enum, readRDSTATB_Enum);
         }
         protected void btn_SingleShot_ReadDiagnoseMux6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 startDiagnMux_Enum = TALTENO_Lv0_Device.ECmd6804.STDIAGN13; 
-            TALTENO_Lv0_Device.EReadStat6804 readDiagnMux_Enum = TALTENO_Lv0_Device.EReadStat6804.RDSTATB_DIAGN_MUX; 
+            TALTENO_Lv0_Device.ECmd6804 startDiagnMux_Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATB; 
+            TALTENO_Lv0_Device.EReadStat6804 readDiagnMux_Enum = TALTENO_Lv0_Device.EReadStat6804.RDSTATB_MUX; 
             btn_SingleShot_ReadStatusDiagnose6804(startDiagnMux_Enum, readDiagnMux_Enum);
         }
         protected void btn_SingleShot_RDSTATA6804()
         {
-            TALTENO_Lv0_Device.ECmd6804 startRDSTATA_Enum = TALTENO_Lv0_Device.ECmd6804.STATAD12_TSREF1;
-            TALTENO_Lv0_Device.EReadStat6804 readRDSTATA_Enum = TALTENO_Lv0_Device.EReadStat6804.RDSTATA_ALLSTAT;
+            TALTENO_Lv0_Device.ECmd6804 startRDSTATA_Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATA;
+            TALTENO_Lv0_Device.EReadStat6804 readRDSTATA_Enum = TALTENO_Lv0_Device.EReadStat6804.RDSTATA;
             btn_SingleShot_ReadStatusDiagnose6804(startRDSTATA_Enum, readRDSTATA_Enum);
         }
 
@@ -325,26 +324,26 @@ namespace PELDAFEN
                 byte[] cellsSectByteArray = new byte[arr2SizeInt];
                 byte[] auxSectByteArray = new byte[arr2SizeInt];
                 TALTENO_Lv0_Device.ECmd6804 cellsCmd6804Enum;
-                TALTENO_Lv0_Device.ECmd6804 auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADAX;
+                TALTENO_Lv0_Device.ECmd6804 auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXA;
                 byte[] statSectByteArray = new byte[arr2SizeInt];
-                TALTENO_Lv0_Device.ECmd6804 statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.STATAD12_TSREF1;
+                TALTENO_Lv0_Device.ECmd6804 statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATA;
 
                 switch (hSect) //0,1,2,3
                 {
                     case 0:
-                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADCVAX;
-                        auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADAX;
-                        statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.STATAD12_TSREF1;
+                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDCVA;
+                        auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXA;
+                        statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATA;
                         break;
 
                     case 1:
-                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADCVDB;
-                        auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADBX;
-                        statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.STDIAGN13;
+                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDCVB;
+                        auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXB;
+                        statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATB;
                         break;
 
                     case 2:
-                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADCVAXDC;
+                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDCVC;
                         break;
 
                     case 3:
@@ -354,9 +353,9 @@ namespace PELDAFEN
                         break;
 
                     default:
-                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADCVAX;
-                        auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADAX;
-                        statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.STATAD12_TSREF1;
+                        cellsCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDCVA;
+                        auxCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXA;
+                        statCmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDSTATA;
                         break;
                 }
                 // A single addressed shot builds the section from the selected board alone;
@@ -472,13 +471,13 @@ namespace PELDAFEN
 
                 diagnDoneFlagBool = false; readSTATBFlagsBool = false;
                 cellStack12Bool = false;
-                readCellsEnum = TALTENO_Lv0_Device.EReadCells6804.RDCVALL;
+                readCellsEnum = TALTENO_Lv0_Device.EReadCells6804.RDCVXall12;
                 auxStack06Bool = false;
                 diagnStack08Bool = false;
                 statusStack08Bool = false;
                 // Status is parsed as a blank flags read, so the flags panel below updates only if
                 // the board already reports a completed flags read.
-                readStatABEnum = TALTENO_Lv0_Device.EReadStat6804.RDSTATB_FLAGSBLANK;
+                readStatABEnum = TALTENO_Lv0_Device.EReadStat6804.RDSTATX_07of08NOFLAGS;
 
                 // The done markers are set before parsing so they describe the starts just sent
                 // when the displays read them.
@@ -506,7 +505,7 @@ namespace PELDAFEN
                 // values they just stored on the boards.
                 display_04StatusOverAll_Update(
                        continuousBool, brdTotalInt, brdIndexInt, addressableBool, statusStack08Bool,
-                       TALTENO_Lv0_Device.ECmd6804.STDIAGN13, out cellStatus, out dCCMaskStatus, out tempStatus, out thsdStatus);
+                       TALTENO_Lv0_Device.ECmd6804.RDSTATB, out cellStatus, out dCCMaskStatus, out tempStatus, out thsdStatus);
 
                 gbx_12Cells6804.Cells_Update(readCellsEnum, selfTestModeInt, stat06HexUshortArray, stat06VoltFloatArray, cellStatus, dCCMaskStatus);
 
@@ -521,7 +520,7 @@ namespace PELDAFEN
                     gbx_FLGR.Flags_Update(sTBR0502FlagsByteArray);
                     gbx_StatusLegend.HWFlagsDisplayBool = ((TALTENO_Lv1_Status)TALTENOArray[brdIndexInt]).DoneRDSTATB_FLAGSBool;
                 }
-                gbx_PEC6804.RDcmdDisplayUpdate(TALTENO_Lv0_Device.ECmd6804.STDIAGN13, _currentWrByteArray, pecSTBR05xx6804ByteArray, pecSTBR05xxCalcByteArray);
+                gbx_PEC6804.RDcmdDisplayUpdate(TALTENO_Lv0_Device.ECmd6804.RDSTATB, _currentWrByteArray, pecSTBR05xx6804ByteArray, pecSTBR05xxCalcByteArray);
                 #endregion
             }
         }
@@ -534,7 +533,7 @@ namespace PELDAFEN
 
             startCellsEnum = gbx_CONTINUOUSCells6804.StartCellsEnum;
             startAuxEnum = TALTENO_Lv0_Device.EStartAux6804.ADAX;
-            startDiagnEnum = TALTENO_Lv0_Device.EStartStat6804.ADSTATA;
+            startDiagnEnum = TALTENO_Lv0_Device.EStartStat6804.DIAGN;
             // Group A and group B status starts are both used, so one call refreshes both status
             // groups on every shot.
             startStatEnum = TALTENO_Lv0_Device.EStartStat6804.ADSTAT;

@@ -94,9 +94,9 @@ namespace PELDAFEN
             // Alternately, get new V values and log
             if (retInt == 0)
             {
-                // In xlsCSV mode the count-0 tick writes a log line instead of starting a new
+                // In Collecting mode the count-0 tick writes a log line instead of starting a new
                 // read.
-                if (pnl_Datalog.DatalogModeEnum == All_ControlColors.EDatalogMode.xlsCSV)
+                if (pnl_Datalog.DatalogModeEnum == All_ControlColors.EDatalogMode.Collecting)
                 {
                     datalogCSV_Stack6804_WriteLine();
                 }
@@ -423,13 +423,13 @@ namespace PELDAFEN
                 // How we handleDATALOG variable :
                 switch (pnl_Datalog.DatalogModeEnum)
                 {
-                    case (All_ControlColors.EDatalogMode.off):
+                    case (All_ControlColors.EDatalogMode.Disabled):
                         {
                             continuousModeStr = "ON";
                             break;
                         }
 
-                    case (All_ControlColors.EDatalogMode.csv):
+                    case (All_ControlColors.EDatalogMode.Enabled):
                         {
                             continuousModeStr = "DATALOG ON";
                             // DATALOG ON: Get a new file
@@ -437,7 +437,7 @@ namespace PELDAFEN
                             break;
                         }
 
-                    case (All_ControlColors.EDatalogMode.xlsCSV):
+                    case (All_ControlColors.EDatalogMode.Collecting):
                         {
                             continuousModeStr = "DATALOG ON";
                             break;
@@ -449,7 +449,7 @@ namespace PELDAFEN
                 continuousBtnStr = "STOP CONTINUOUS READ CELLS";
 
                 // Turn off active buttons indicators
-                btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.latched_Done;//btn_PLADC
+                btn_PLADC.BtnCmdStatusEnum = All_ControlColors.EBtnStatus.Normal;//btn_PLADC
                 // Turn off RW Button indicator
                 readCellsFlagsAuxRemindYellowStartDCCBlue6804_Clear();
                 readAuxRemindYellow6804_Clear();
@@ -480,17 +480,17 @@ namespace PELDAFEN
                 // How we handleDATALOG variable :
                 switch (pnl_Datalog.DatalogModeEnum)
                 {
-                    case (All_ControlColors.EDatalogMode.off):
+                    case (All_ControlColors.EDatalogMode.Disabled):
                         {
                             continuousModeStr = "OFF";
                             break;
                         }
-                    case (All_ControlColors.EDatalogMode.csv):
+                    case (All_ControlColors.EDatalogMode.Enabled):
                         {
                             continuousModeStr = "DATALOG OFF";
                             break;
                         }
-                    case (All_ControlColors.EDatalogMode.xlsCSV):
+                    case (All_ControlColors.EDatalogMode.Collecting):
                         {
                             continuousModeStr = "DATALOG OFF";
                             // DATALOG OFF: Save xls and CSV
@@ -551,11 +551,11 @@ namespace PELDAFEN
             // continuous is not already keeping the chips awake.
             if (keepBool && !_continuousBool)
             {
-                btnStatusEnum = All_ControlColors.EBtnStatus.latched_Action;
+                btnStatusEnum = All_ControlColors.EBtnStatus.Remind;
             }
             else
             {
-                btnStatusEnum = All_ControlColors.EBtnStatus.latched_Done;
+                btnStatusEnum = All_ControlColors.EBtnStatus.Normal;
             }
 
             btn_PLADC.BtnCmdStatusEnum = btnStatusEnum;
@@ -961,27 +961,27 @@ namespace PELDAFEN
                     case (TALTENO_Lv0_Device.ECmd6804.RDCVA):
                         {
                             addressCVXRBool = ((TALTENO_Lv0_Device)TALTENOArray[brdIndexInt]).AddressRDCVABool;
-                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.A;
+                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.RDCVA;
                             break;
                         }
                     case (TALTENO_Lv0_Device.ECmd6804.RDCVB):
                         {
                             addressCVXRBool = ((TALTENO_Lv0_Device)TALTENOArray[brdIndexInt]).AddressRDCVBBool;
-                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.B;
+                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.RDCVB;
                             break;
                         }
 
                     case (TALTENO_Lv0_Device.ECmd6804.RDCVC):
                         {
                             addressCVXRBool = ((TALTENO_Lv0_Device)TALTENOArray[brdIndexInt]).AddressRDCVCBool;
-                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.C;
+                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.RDCVC;
                             break;
                         }
 
                     case (TALTENO_Lv0_Device.ECmd6804.RDCVD):
                         {
                             addressCVXRBool = ((TALTENO_Lv0_Device)TALTENOArray[brdIndexInt]).AddressRDCVDBool;
-                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.D;
+                            eReadCells6804Enum = TALTENO_Lv0_Device.EReadCells6804.RDCVD;
                             break;
                         }
 

@@ -106,6 +106,10 @@ namespace PELDAFEN
         {
             btn_SingleShot_STOWAD680x_Fire();
         }
+        protected void btn_STOWAD_ChkClick(object sender, EventArgs e)
+        {
+            chk_SingleShot_StartCells680x_Fire(btn_STOWAD);
+        }
         protected void btn_STCVDC_BtnCmdClick(object sender, EventArgs e)
         {
             btn_SingleShot_STCVDC680x_Fire();
@@ -117,6 +121,10 @@ namespace PELDAFEN
         protected void btn_STOWDC_BtnCmdClick(object sender, EventArgs e)
         {
             btn_SingleShot_STOWDC680x_Fire();
+        }
+        protected void btn_STOWDC_ChkClick(object sender, EventArgs e)
+        {
+            chk_SingleShot_StartCells680x_Fire(btn_STOWDC);
         }
         protected void btn_RDCV_BtnCmdClick(object sender, EventArgs e)
         {
@@ -214,10 +222,18 @@ namespace PELDAFEN
         {
             btn_SingleShot_ADCVAX680x_Fire();
         }
+        protected void btn_ADCVAX_ChkClick(object sender, EventArgs e)
+        {
+            chk_SingleShot_StartCells680x_Fire(btn_ADCVAX);
+        }
 
         protected void btn_ADCVAXDC_BtnCmdClick(object sender, EventArgs e)
         {
             btn_SingleShot_ADCVAXDC680x_Fire();
+        }
+        protected void btn_ADCVAXDC_ChkClick(object sender, EventArgs e)
+        {
+            chk_SingleShot_StartCells680x_Fire(btn_ADCVAXDC);
         }
 
         protected void frm_tabOnly_GeneralDCTO6804_SelectedIndexChanged(object sender, EventArgs e)
@@ -556,13 +572,13 @@ namespace PELDAFEN
         }
         protected void local_06AuxDisplay6804_DoneStart_Set(int brdIndexInt, out bool[] tagClearAuxBoolArray)
         {
-            Gbx_L0e_06Aux6804.EDoneStartAux doneStartButtonStateEnum = Gbx_L0e_06Aux6804.EDoneStartAux.Clear;
+            Gbx_L0e_06Aux6804.EDoneStartAux doneStartButtonStateEnum = Gbx_L0e_06Aux6804.EDoneStartAux.None;
             bool doneStartRestoreBool = TALTENOArray[brdIndexInt].DoneStartCellsAuxBool;
 
             if (doneStartRestoreBool)
-            { doneStartButtonStateEnum = Gbx_L0e_06Aux6804.EDoneStartAux.Start; }
+            { doneStartButtonStateEnum = Gbx_L0e_06Aux6804.EDoneStartAux.AuxCells; }
             else
-            { doneStartButtonStateEnum = Gbx_L0e_06Aux6804.EDoneStartAux.Clear; }
+            { doneStartButtonStateEnum = Gbx_L0e_06Aux6804.EDoneStartAux.None; }
             // The enum is assigned only when it changes, so the control does not redraw or
             // re-raise anything when the state is already right.
             if(gbx_06Aux6804.DoneStartAuxEnum!= doneStartButtonStateEnum)
@@ -593,7 +609,7 @@ namespace PELDAFEN
         protected void local_07of08StatDisplay6804_Update(int brdIndexInt)
         {
             int cellSelfTestModeInt = 0;
-            TALTENO_Lv0_Device.EReadStat6804 readStatCmdEnum = TALTENO_Lv0_Device.EReadStat6804.NotSelectedStat;
+            TALTENO_Lv0_Device.EReadStat6804 readStatCmdEnum = TALTENO_Lv0_Device.EReadStat6804.NoReadStat;
             ushort[] sTXR04HexUshortArray;
             float[] sTXR04VoltFloatArray;
             All_ControlColors.ETempStatus[] statStatusEnumArray;
@@ -601,9 +617,9 @@ namespace PELDAFEN
             bool[] tagClearStatBoolArray;
 
             cellSelfTestModeInt = _cellSelfTestModeInt;
-            // NotSelectedStat is passed on a board refresh, so the control redraws the stored
+            // NoReadStat is passed on a board refresh, so the control redraws the stored
             // status values without treating this as a new read.
-            readStatCmdEnum = TALTENO_Lv0_Device.EReadStat6804.NotSelectedStat;
+            readStatCmdEnum = TALTENO_Lv0_Device.EReadStat6804.NoReadStat;
             sTXR04HexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STXR04HexUshortArray.Clone();
             sTXR04VoltFloatArray = (float[])TALTENOArray[brdIndexInt].STXR04VoltFloatArray.Clone();
             statStatusEnumArray = (All_ControlColors.ETempStatus[])TALTENOArray[brdIndexInt].StatStatusEnumArray.Clone();

@@ -20,7 +20,7 @@ namespace PELDAFEN
 
         protected const All_ControlColors.EBtnStatus _nORMALSTATUSENUM = All_ControlColors.EBtnStatus.Normal;
         protected const All_ControlColors.EBtnStatus _rEMINDSTATUSENUM = All_ControlColors.EBtnStatus.Remind;
-        protected const All_ControlColors.EBtnStatus _kEEPAWAKESTATUSENUM = All_ControlColors.EBtnStatus.Keepawake;
+        protected const All_ControlColors.EBtnStatus _kEEPAWAKESTATUSENUM = All_ControlColors.EBtnStatus.KeepAwake;
         protected const All_ControlColors.EBtnStatus _dCCPERMITSTATUSENUM = All_ControlColors.EBtnStatus.DCCPermit;
 
         // Datalog enumeration constants
@@ -347,7 +347,7 @@ namespace PELDAFEN
 
         protected void enumConversionToText()
         {
-            TALTENO_Lv0_Device.ECmd6804 tempLTCenum = TALTENO_Lv0_Device.ECmd6804.BS4431US;
+            TALTENO_Lv0_Device.ECmd6804 tempLTCenum = TALTENO_Lv0_Device.ECmd6804.PLADC;
             string tempString = "";
 
             int tempInt = 0;

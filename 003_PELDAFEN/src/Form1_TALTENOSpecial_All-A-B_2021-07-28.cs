@@ -6,25 +6,6 @@ namespace PELDAFEN
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        protected const int _nUMBERDEVICESINT = 10;
-
-        protected static int _wDTimeoutCntInt;
-        // Controls to Execute
-        protected SPI_Devices.SPI_Lv2_DC590_330xSpecific DC590B;
-        protected DaltaZa.TALTENO_Lv2_Dlog[] TALTENOArray;
-        protected static byte[] _currentWrByteArray;
-        protected CyveLin.Gbx_L0e_OverAll gbx_OverAll;
-        protected CyveLin.Btn_L2e_CmdDual1Title3Line btn_RDAUXBA;
-        protected CyveLin.Btn_L2e_CmdSingle1Title3Line btn_ADAX;
-        protected CyveLin.Gbx_L0e_06Aux6804 gbx_06Aux6804;
-        protected CyveLin.Gbx_L0e_PEC6804 gbx_PEC6804;
-
-        protected int _brdTotalInt;
-        protected static bool _addressableBool;
-        protected static int _brdCurrentIndexInt;
-        protected static bool _coreSLEEPBool;
-        protected static DaltaZa.TALTENO_Lv0_Device.ECmd6804 _currentCmd6804Enum;
-
         protected void display_OverAll_Set(
                 bool continuousBool,
                 int brdTotalInt,
@@ -62,7 +43,7 @@ namespace PELDAFEN
             CyveLin.All_ControlColors.PECCellDCCMaskStatusStruct[] pECCellDCCMaskStatusStructArray_ = default(CyveLin.All_ControlColors.PECCellDCCMaskStatusStruct[]);
             bool overTempBool_ = false;
             // Revision codes are pushed to the overall panel only for the status-group read.
-            if (cmd6804Enum == TALTENO_Lv0_Device.ECmd6804.RDSTATBa)
+            if (cmd6804Enum == TALTENO_Lv0_Device.ECmd6804.RDSTATB)
             {
                 overTempBool_ = true;
             }
@@ -142,30 +123,30 @@ namespace PELDAFEN
             {
                 // Only normal changes to alert and only alert back to normal, so any other status
                 // set elsewhere is left alone.
-                if( btn_RDAUXBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.normal )
+                if( btn_RDAUXBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Normal )
                 {
-                    btn_RDAUXBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.alert;
+                    btn_RDAUXBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Remind;
                 }
             }
             else // !remindRDAUXXBoolArray[0]
             {
-                if( btn_RDAUXBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.alert )
+                if( btn_RDAUXBA.BtnCmdRightStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Remind )
                 {
-                    btn_RDAUXBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.normal;
+                    btn_RDAUXBA.BtnCmdRightStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
                 }
             }
             if( remindRDAUXXBoolArray[1] )
             {
-                if( btn_RDAUXBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.normal )
+                if( btn_RDAUXBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Normal )
                 {
-                    btn_RDAUXBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.alert;
+                    btn_RDAUXBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Remind;
                 }
             }
             else // !remindRDAUXXBoolArray[1]
             {
-                if( btn_RDAUXBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.alert )
+                if( btn_RDAUXBA.BtnCmdLeftStatusEnum == CyveLin.All_ControlColors.EBtnStatus.Remind )
                 {
-                    btn_RDAUXBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.normal;
+                    btn_RDAUXBA.BtnCmdLeftStatusEnum = CyveLin.All_ControlColors.EBtnStatus.Normal;
                 }
             }
         }
@@ -194,7 +175,7 @@ namespace PELDAFEN
                 DaltaZa.TALTENO_Lv0_Device.EStartAux6804 startAuxEnum
             )
         {
-            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADAXa;
+            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = TALTENO_Lv0_Device.ECmd6804.ADAX;
             byte[] inByteArray;
             bool wrBool = false;
             bool doneStartAux6804_Bool = false;
@@ -239,7 +220,7 @@ namespace PELDAFEN
 
         protected void btn_SingleShot_ADAX6804()
         {
-            DaltaZa.TALTENO_Lv0_Device.EStartAux6804 startAuxEnum = TALTENO_Lv0_Device.EStartAux6804.ADAXa;
+            DaltaZa.TALTENO_Lv0_Device.EStartAux6804 startAuxEnum = TALTENO_Lv0_Device.EStartAux6804.ADAX;
             btn_SingleShot_StartAux6804( startAuxEnum );
         }
 
@@ -279,14 +260,14 @@ namespace PELDAFEN
             {
                 switch( cmd6804Enum )
                 {
-                    case TALTENO_Lv0_Device.ECmd6804.RDAUXAa:
+                    case TALTENO_Lv0_Device.ECmd6804.RDAUXA:
                         TALTENOArray[brdIndexInt].AVAR03ByteArray = (byte[])readByteArrayToReturn.Clone();
                         pec6804ByteArray = TALTENOArray[brdIndexInt].PECAVAR036804ByteArray;
                         pecCalcByteArray = TALTENOArray[brdIndexInt].PECAVAR03CalcByteArray;
                         auxHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].AVAR03HexUshortArray.Clone();
                         auxVoltFloatArray = (float[])TALTENOArray[brdIndexInt].AVAR03VoltFloatArray.Clone();
                         break;
-                    case TALTENO_Lv0_Device.ECmd6804.RDAUXBa:
+                    case TALTENO_Lv0_Device.ECmd6804.RDAUXB:
                         TALTENOArray[brdIndexInt].AVBR03ByteArray = (byte[])readByteArrayToReturn.Clone();
                         pec6804ByteArray = TALTENOArray[brdIndexInt].PECAVBR036804ByteArray;
                         pecCalcByteArray = TALTENOArray[brdIndexInt].PECAVBR03CalcByteArray;
@@ -316,7 +297,7 @@ namespace PELDAFEN
 
                 switch( cmd6804Enum )
                 {
-                    case TALTENO_Lv0_Device.ECmd6804.RDAUXAa:
+                    case TALTENO_Lv0_Device.ECmd6804.RDAUXA:
                         for( deviceIndexInt = 0; deviceIndexInt < brdTotalInt; deviceIndexInt++ )
                         {
                             // When not addressed, the read buffer holds every board's bytes back
@@ -346,7 +327,7 @@ namespace PELDAFEN
                         auxHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].AVAR03HexUshortArray.Clone();
                         auxVoltFloatArray = (float[])TALTENOArray[brdIndexInt].AVAR03VoltFloatArray.Clone();
                         break;
-                    case TALTENO_Lv0_Device.ECmd6804.RDAUXBa:
+                    case TALTENO_Lv0_Device.ECmd6804.RDAUXB:
                         for( deviceIndexInt = 0; deviceIndexInt < brdTotalInt; deviceIndexInt++ )
                         {
                             if( deviceIndexInt > 0)
@@ -435,13 +416,13 @@ namespace PELDAFEN
 
                 switch( cmd6804Enum )
                 {
-                    case TALTENO_Lv0_Device.ECmd6804.RDAUXAa:
+                    case TALTENO_Lv0_Device.ECmd6804.RDAUXA:
                         // The aux-clear flag for the overview comes from the address setting of
                         // the group just read; for other commands it stays false.
                         clrAuxBool = TALTENOArray[brdIndexInt].AddressRDAUXABool;
                         read6804Enum = TALTENO_Lv0_Device.EReadAux6804.RDAUXA;
                         break;
-                    case TALTENO_Lv0_Device.ECmd6804.RDAUXBa:
+                    case TALTENO_Lv0_Device.ECmd6804.RDAUXB:
                         clrAuxBool = TALTENOArray[brdIndexInt].AddressRDAUXBBool;
                         read6804Enum = TALTENO_Lv0_Device.EReadAux6804.RDAUXB;
                         break;
@@ -466,19 +447,19 @@ namespace PELDAFEN
 
         protected void btn_SingleShot_RDAUXB6804()
         {
-            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXBa;
+            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXB;
             btn_SingleShot_ReadAux6804( cmd6804Enum );
         }
 
         protected void btn_SingleShot_RDAUXA6804()
         {
-            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXAa;
+            DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum = TALTENO_Lv0_Device.ECmd6804.RDAUXA;
             btn_SingleShot_ReadAux6804( cmd6804Enum );
         }
 
         protected void btn_SingleShot_ADCVAX6804()
         {
-            DaltaZa.TALTENO_Lv0_Device.EStartCells6804 startCells = TALTENO_Lv0_Device.EStartCells6804.ADCVAX0;
+            DaltaZa.TALTENO_Lv0_Device.EStartCells6804 startCells = TALTENO_Lv0_Device.EStartCells6804.ADCVAX;
             btn_SingleShot_StartCells6804( startCells );
         }
 
