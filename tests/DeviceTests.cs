@@ -16,9 +16,9 @@ namespace PELDAFEN.Tests
             Assert.Equal(new byte[] { 0x07, 0x11, 0xC9, 0xC0 }, chain.CreateWriteCommandByteArray(TALTENO_Lv0_Device.EStartCells6804.CLRCELL));
 
             // the address goes into CMD0 only on an addressable device
-            chain.AddressInt = 3;
+            chain.AddressInt = 0x9800;
             Assert.Equal(new byte[] { 0x00, 0x04, 0x07, 0xC2 }, chain.CreateWriteCommandByteArray(TALTENO_Lv0_Device.ECmd6804.RDCVA));
-            var addressable = new TALTENO_Lv0_Device(true) { AddressInt = 3 };
+            var addressable = new TALTENO_Lv0_Device(true) { AddressInt = 0x9800 };
             Assert.Equal(new byte[] { 0x98, 0x04, 0xE8, 0xE6 }, addressable.CreateWriteCommandByteArray(TALTENO_Lv0_Device.ECmd6804.RDCVA));
             // a start is broadcast until its address flag is set
             Assert.Equal(new byte[] { 0x03, 0x60, 0xF4, 0x6C }, addressable.CreateWriteCommandByteArray(TALTENO_Lv0_Device.EStartCells6804.ADCV));

@@ -39,7 +39,7 @@ namespace PELDAFEN.Tests
 
             // an addressable stack: only the addressed board acts and answers
             StandIn.Use(StandIn.Stack(2, 5, 6, 7));
-            var board6 = new TALTENO_Lv0_Device(true) { AddressInt = 6 };
+            var board6 = new TALTENO_Lv0_Device(true) { AddressInt = 0x8000 + 6 * 2048 };
             Assert.False(spi.StartADC_PollingWait6804(3, true, true, board6.CreateWriteCommandByteArray(TALTENO_Lv0_Device.EStartCells6804.ADCV)));
             Assert.False(spi.SPI_WriteRead6804(3, true, false, board6.CreateWriteCommandByteArray(TALTENO_Lv0_Device.ECmd6804.RDCVB), new byte[8], out read));
             Assert.Equal(Pec.Cells(31040, 31050, 31060), read);

@@ -517,7 +517,7 @@ namespace DaltaZa
 
         /// <summary>
         /// CMD0, CMD1, PEC0, PEC1. Addressed, CMD0 carries 1 and the board's 4-bit address above
-        /// the code's top 3 bits.
+        /// the code's top 3 bits; AddressInt holds them as a command word, 0x8000 + address x 2048.
         /// </summary>
         private byte[] commandByteArray_Create(int cmdCodeInt, bool addressBool)
         {
@@ -526,7 +526,7 @@ namespace DaltaZa
             commandByteArray[0] = (byte)((cmdCodeInt >> 8) & 0x07);
             if (__addressableBool && addressBool)
             {
-                commandByteArray[0] |= (byte)(0x80 | ((__addressInt & 0x0F) << 3));
+                commandByteArray[0] |= (byte)(0x80 | ((__addressInt >> 8) & 0x78));
             }
             commandByteArray[1] = (byte)cmdCodeInt;
 
