@@ -1,3 +1,4 @@
+using System.Linq;
 using DaltaZa;
 using Xunit;
 
@@ -33,11 +34,13 @@ namespace PELDAFEN.Tests
             byte[] adow = device.CreateWriteCommandByteArray(TALTENO_Lv0_Device.EStartCells6804.ADOWDC);
             Assert.Equal(0x228 | 1 << 7 | 1 << 6 | 1 << 4, adow[0] << 8 | adow[1]);
             Assert.Equal(TALTENO_Lv0_Device.ECmd6804.ADCVAX, device.Convert_StartCells6804EnumToCmd6804Enum(TALTENO_Lv0_Device.EStartCells6804.ADCVAXDC));
-            // an addressable WRCFG carries the board's configuration and its PEC
+            // an addressable WRCFG carries the board's configuration and its PEC, to every board or to one
             var addressable = new TALTENO_Lv0_Device(true);
             addressable.CFGRwriteByteArray = new byte[] { 0xF8, 0, 0, 0, 0, 0, 0, 0 };
-            Assert.Equal(new byte[] { 0x80, 0x01, 0x4D, 0x7A, 0xF8, 0, 0, 0, 0, 0, 0xBE, 0xE2 },
+            Assert.Equal(new byte[] { 0x00, 0x01, 0x3D, 0x6E, 0xF8, 0, 0, 0, 0, 0, 0xBE, 0xE2 },
                 addressable.CreateWriteCommandByteArray(TALTENO_Lv0_Device.ECmd6804.WRCFG));
+            addressable.AddressWRCFGBool = true;
+            Assert.Equal(new byte[] { 0x80, 0x01, 0x4D, 0x7A }, addressable.CreateWriteCommandByteArray(TALTENO_Lv0_Device.ECmd6804.WRCFG).Take(4));
         }
 
         [Fact]

@@ -35,7 +35,7 @@ namespace PELDAFEN.Tests
                 w.Menu("itm_6804_2_Addr");
                 Assert.True(((CyveLin.Pnl_L0e_BrdSelect)w.Get("pnl_BoardSelect")).AddressableBool);
                 Assert.True(w.Board(1).AddressableBool);
-                Assert.Contains("TALTENO/6811-2", w.Texts("pnl_OBDERENLogoDevice").Concat(((Control)w.Get("pnl_OBDERENLogoDevice")).Controls.Cast<Control>().Select(c => c.Text)));
+                Assert.Equal("TALTENO/6811-2", ((Label)Window.Get(w.Get("pnl_OBDERENLogoDevice"), "lbl_DeviceNumber")).Text);
                 w.SelectBoard(1);
                 w.Click("btn_RDCFG");
                 Assert.StartsWith("Command = 0x8802", w.PecCommand());

@@ -282,8 +282,7 @@ namespace DaltaZa
             sTBR05xx_Values_Create(new byte[8]);
             rDCOMM_Values_Create(new byte[8]);
 
-            //Reads are addressed, starts go to the whole stack.
-            AddressWRCFGBool = true;
+            //Reads are addressed; starts and configuration writes go to the whole stack.
             AddressRDCFGBool = true;
             AddressRDCVABool = true;
             AddressRDCVBBool = true;
