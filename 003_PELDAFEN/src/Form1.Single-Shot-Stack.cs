@@ -658,12 +658,12 @@ namespace PELDAFEN
         {
             string[] headerStringArray = new string[pnl_Datalog.DLogHeaderLinesInt];
 
-            for (int lineInt = 0; lineInt < headerStringArray.Length; lineInt++)
+            for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
             {
-                headerStringArray[lineInt] = "";
-                for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
+                string[] brdHeaderStringArray = TALTENOArray[indexInt].DLogHeaderStringArray;
+                for (int lineInt = 0; lineInt < headerStringArray.Length; lineInt++)
                 {
-                    headerStringArray[lineInt] += TALTENOArray[indexInt].DLogHeaderStringArray[lineInt];
+                    headerStringArray[lineInt] += brdHeaderStringArray[lineInt];
                 }
             }
             pnl_Datalog.DLogCSVFile_Open(headerStringArray);
@@ -676,12 +676,12 @@ namespace PELDAFEN
         {
             string[] footerStringArray = new string[pnl_Datalog.DLogFooterLinesInt];
 
-            for (int lineInt = 0; lineInt < footerStringArray.Length; lineInt++)
+            for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
             {
-                footerStringArray[lineInt] = "";
-                for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
+                string[] brdFooterStringArray = TALTENOArray[indexInt].DLogFooterStringArray;
+                for (int lineInt = 0; lineInt < footerStringArray.Length; lineInt++)
                 {
-                    footerStringArray[lineInt] += TALTENOArray[indexInt].DLogFooterStringArray[lineInt];
+                    footerStringArray[lineInt] += brdFooterStringArray[lineInt];
                 }
             }
             pnl_Datalog.DLogCSVFile_Close(true, footerStringArray);
