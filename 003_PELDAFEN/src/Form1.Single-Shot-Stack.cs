@@ -656,17 +656,7 @@ namespace PELDAFEN
         /// </summary>
         protected void datalogCSV_Stack6804_New()
         {
-            string[] headerStringArray = new string[pnl_Datalog.DLogHeaderLinesInt];
-
-            for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
-            {
-                string[] brdHeaderStringArray = TALTENOArray[indexInt].DLogHeaderStringArray;
-                for (int lineInt = 0; lineInt < headerStringArray.Length; lineInt++)
-                {
-                    headerStringArray[lineInt] += brdHeaderStringArray[lineInt];
-                }
-            }
-            pnl_Datalog.DLogCSVFile_Open(headerStringArray);
+            pnl_Datalog.DLogCSVFile_Open(datalogCSV_Stack6804_Lines(pnl_Datalog.DLogHeaderLinesInt, true));
         }
 
         /// <summary>
@@ -674,17 +664,23 @@ namespace PELDAFEN
         /// </summary>
         protected void datalogCSV_Stack6804_Close()
         {
-            string[] footerStringArray = new string[pnl_Datalog.DLogFooterLinesInt];
+            pnl_Datalog.DLogCSVFile_Close(true, datalogCSV_Stack6804_Lines(pnl_Datalog.DLogFooterLinesInt, false));
+        }
+
+        private string[] datalogCSV_Stack6804_Lines(int linesInt, bool headerBool)
+        {
+            string[] linesStringArray = new string[linesInt];
 
             for (int indexInt = 0; indexInt < _brdTotalInt; indexInt++)
             {
-                string[] brdFooterStringArray = TALTENOArray[indexInt].DLogFooterStringArray;
-                for (int lineInt = 0; lineInt < footerStringArray.Length; lineInt++)
+                string[] brdStringArray = headerBool ? TALTENOArray[indexInt].DLogHeaderStringArray
+                                                     : TALTENOArray[indexInt].DLogFooterStringArray;
+                for (int lineInt = 0; lineInt < linesInt; lineInt++)
                 {
-                    footerStringArray[lineInt] += brdFooterStringArray[lineInt];
+                    linesStringArray[lineInt] += brdStringArray[lineInt];
                 }
             }
-            pnl_Datalog.DLogCSVFile_Close(true, footerStringArray);
+            return linesStringArray;
         }
         #endregion
 
