@@ -172,7 +172,7 @@ namespace CyveLin
         /// <summary>
         /// Address Int property, used for OBDEREN6803. Is changed by Setting int number. Is set after AddressByte
         /// </summary>
-        private int __addressInt;
+        private int __addressInt = 0x8000;
         public int AddressInt
         {
             get 
@@ -479,8 +479,9 @@ namespace CyveLin
         {
             // Forces any input into 0x80-0x8F: 0x23 becomes 0x83.
             __addressByte = (byte)(0x80 | (0x0f & addressByte));
+            __addressInt = 0x8000 + (2048 * (0x0f & __addressByte));
 
-            num_AddrSelect.Value = (int)__addressByte;
+            num_AddrSelect.Value = __talteNoBool ? (0x0f & __addressByte) : (int)__addressByte;
 
             btn_BrdSelect_Lv0_Update(__addressableBool, __addressByte, __selectedBool, _currentBrdInt);
         }
