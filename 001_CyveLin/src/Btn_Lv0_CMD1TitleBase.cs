@@ -466,7 +466,7 @@ namespace CyveLin
             }
 
             // Update texts is done here
-            chk_broadcast_Lv0_Update(__addressableBool, __chkValueBool,
+            chk_broadcast_Lv0_Update(__addressableBool, ChkValueBool,
                 _brdCurrentInt, _readCmdBool);
 
         }
