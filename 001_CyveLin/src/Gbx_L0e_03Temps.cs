@@ -361,7 +361,7 @@ namespace CyveLin
             __readOnlyValueInt = readOnlyValueInt_Encode();
 
             // Force it to go up to the next
-            ReadOnlyClick(sender, e); // Fires the event, Needs (sender, emargs) "(this, new EventArgs())"
+            if (ReadOnlyClick != null) ReadOnlyClick(sender, e); // Fires the event, Needs (sender, emargs) "(this, new EventArgs())"
 
         }
 
