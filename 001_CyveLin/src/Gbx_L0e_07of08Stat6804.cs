@@ -827,15 +827,18 @@ namespace CyveLin
 
 		protected void btn_DIAGNMUX_ChkClick(Object sender, EventArgs e)
 		{
-			DIAGNMUX_ChkClick(sender, e);
+			EventHandler handler = DIAGNMUX_ChkClick;
+			if (handler != null) handler(sender, e);
 		}
 		protected void btn_DIAGNMUX_ReadClick(Object sender, EventArgs e)
 		{
-			DIAGNMUX_ReadClick(sender, e);
+			EventHandler handler = DIAGNMUX_ReadClick;
+			if (handler != null) handler(sender, e);
 		}
 		protected void btn_DIAGNMUX_StartClick(Object sender, EventArgs e)
 		{
-			DIAGNMUX_StartClick(sender, e);
+			EventHandler handler = DIAGNMUX_StartClick;
+			if (handler != null) handler(sender, e);
 		}
 		//
 		//----------------------------------------------END BUBBLE EVENTS--------------
