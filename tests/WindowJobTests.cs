@@ -36,6 +36,8 @@ namespace PELDAFEN.Tests
                 Assert.True(((CyveLin.Pnl_L0e_BrdSelect)w.Get("pnl_BoardSelect")).AddressableBool);
                 Assert.True(w.Board(1).AddressableBool);
                 Assert.Equal("TALTENO/6811-2", ((Label)Window.Get(w.Get("pnl_OBDERENLogoDevice"), "lbl_DeviceNumber")).Text);
+                var overallPec = Window.Get(Window.Get(w.Get("gbx_OverAll"), "pnl_BrdStatus02"), "elp_PEC");
+                Assert.Equal("81", ((Label)Window.Get(overallPec, "lbl_Transparent")).Text);
                 w.SelectBoard(1);
                 w.Click("btn_RDCFG");
                 Assert.StartsWith("Command = 0x8802", w.PecCommand());

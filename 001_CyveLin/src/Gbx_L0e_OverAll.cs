@@ -75,7 +75,11 @@ namespace CyveLin
         {
             get { return __addressableBool; }
 
-            set { __addressableBool = value; }
+            set
+            {
+                __addressableBool = value;
+                addressableBool_Set(__addressableBool);
+            }
         }
         public bool AddressBool
         {
