@@ -123,7 +123,7 @@ namespace CyveLin
                 __showHexBool = showHexBool_Get();
                 // The cache is refreshed before ReadModeClick is raised, so handlers already see
                 // the new mode.
-                ReadModeClick(sender, e);
+                ReadModeClick?.Invoke(sender, e);
                 //------------------------------------------------------------------------
             }
         //#############################################################################################################
