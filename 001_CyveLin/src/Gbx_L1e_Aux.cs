@@ -459,6 +459,8 @@ namespace CyveLin
             {
                 _lbl_IconArray[bb].Visible = visibleInLblsBoolArray[bb];
             }
+            auxTempIconDrawMode_Set();
+            gbx_CellBase.Invalidate();
         }
 
         private void tmp_L2e_tubeFill_Size(bool notSingleCellBool, All_ControlColors.ETempStatus eTempStatus) 
