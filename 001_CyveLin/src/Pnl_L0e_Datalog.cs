@@ -231,7 +231,7 @@ namespace CyveLin {
             // the Seconds component is shown, so gaps of 60 s or more wrap.
             _dLogRefresh_StopWatch.Reset();
             _dLogRefresh_StopWatch.Start();
-            _dLogElapsedTimeString = String.Format("{0:0000}:{1:00}:{2:00}.{3:000}", _tSpanCollect.Hours, _tSpanCollect.Minutes, _tSpanCollect.Seconds, _tSpanCollect.Milliseconds);
+            _dLogElapsedTimeString = String.Format("{0:0000}:{1:00}:{2:00}.{3:000}", (int)_tSpanCollect.TotalHours, _tSpanCollect.Minutes, _tSpanCollect.Seconds, _tSpanCollect.Milliseconds);
             _dLogRefreshTimeString = String.Format("Refresh={0:00}.{1:000}S", _tSpanRefresh.Seconds, _tSpanRefresh.Milliseconds);
             lbl_ElapsedDisplay.Text = _dLogElapsedTimeString;
             lbl_RefreshRate.Text = _dLogRefreshTimeString;
