@@ -154,7 +154,7 @@ namespace CyveLin
             //===============================================
             private void num_6804REFON_Click(object sender, EventArgs e)
             {
-                RefOnClick(sender, e);
+                RefOnClick?.Invoke(sender, e);
             }
             private void num_6804REFON_ValueChanged(object sender, EventArgs e)
             {
@@ -279,7 +279,7 @@ namespace CyveLin
             protected void rdo_GlobalCustom_Click(object sender, EventArgs e)
             {
                 __globalRefOnBool = rdo_Global.Checked;
-                GlobalRefOnClick(sender, e);
+                GlobalRefOnClick?.Invoke(sender, e);
             }
 
             //#############################################################################################################
