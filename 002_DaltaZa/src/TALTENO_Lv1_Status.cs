@@ -1272,7 +1272,7 @@ namespace DaltaZa
             cFGR45adjustByteArray[1] = (byte)(cFGR45adjustByteArray[1] & 0x0F);
 
             //Add DCTO bits back in.
-            __cFGR5adjustByte |= cFGR45adjustByteArray[1];
+            __cFGR5adjustByte = (byte)((__cFGR5adjustByte & 0xF0) | cFGR45adjustByteArray[1]);
            
             __cFGR45adjustByteArray = cFGR45adjustByteArray;
 
@@ -1281,6 +1281,7 @@ namespace DaltaZa
                 int bb = aa + 4;
                 __cFGRadjustByteArray[bb] = __cFGR45adjustByteArray[aa];
             }
+            __cFGRadjustByteArray[5] = __cFGR5adjustByte;
         }
 
 
