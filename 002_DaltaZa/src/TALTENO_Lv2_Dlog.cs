@@ -1097,11 +1097,13 @@ namespace DaltaZa
    
 	#region "Public methods."
 	/// <summary>
-	/// Clears only the cell-group error counts. The auxiliary and status counts keep running.
+	/// Clears the cell-group, auxiliary and status error counts.
 	/// </summary>
 	public void DLog_Reset()
 	{
 		for(int i = 0; i < _pECCVXR12TOTALINT; i ++)	_pECCVXR12ErrorCntIntArray[i]	= 0;
+		for(int i = 0; i < _pECAVXR06TOTALINT; i ++)	_pECAVXR06ErrorCntIntArray[i]	= 0;
+		for(int i = 0; i < _pECSTXR08TOTALINT; i ++)	_pECSTXR08ErrorCntIntArray[i]	= 0;
 	}
 
    /// <summary>
