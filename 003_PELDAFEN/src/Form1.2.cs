@@ -20,7 +20,7 @@ namespace PELDAFEN
             // continuous mode covers the whole chain, e.g. 3 boards give nTot 12 and 24-byte
             // buffers. Addressed single-board mode covers one board (4 and 8). Broadcast keeps a
             // one-board command frame but a chain-length buffer.
-            if (addressableBool) { if (continuousBool) { nTot = 4 * brdTotalInt; readAllByteArrayLength=brdTotalInt; byteArrayLength = 8 * brdTotalInt; } else { if (!continuousBool) { nTot = 4 * 1; readAllByteArrayLength=1; byteArrayLength = 8 * 1; } } deviceCnt = brdIndexInt * 4; } else { if (!addressableBool) { nTot = 4 * 1; readAllByteArrayLength=1; byteArrayLength = 8 * brdTotalInt; deviceCnt = 0; } }
+            if (addressableBool) { if (continuousBool) { nTot = 4 * brdTotalInt; readAllByteArrayLength=brdTotalInt; byteArrayLength = 8 * brdTotalInt; } else { if (!continuousBool) { nTot = 4 * 1; readAllByteArrayLength=1; byteArrayLength = 8 * 1; } } deviceCnt = continuousBool ? brdIndexInt * 4 : 0; } else { if (!addressableBool) { nTot = 4 * 1; readAllByteArrayLength=1; byteArrayLength = 8 * brdTotalInt; deviceCnt = 0; } }
             Byte[] wRbdFullTX1ByteArray = new Byte[nTot]; Byte[] wRbdFullSNAPByteArray = new Byte[nTot];
             Byte[] wRbdFullSNAP_STCVAD = new Byte[nTot]; Byte[] wRbdFullSNAP_PLADC = new Byte[nTot];
             Byte[] rFByteArray = new Byte[byteArrayLength]; Byte[] prFByteArray = new Byte[byteArrayLength];
@@ -58,7 +58,7 @@ namespace PELDAFEN
                 { case 0: wRbdFullTX1ByteArray = wRTmp; wRbdFullSNAP_PLADC = wRcmdTmp2; break; case 1: wRbdFullSNAPByteArray = wRTmp; wRbdFullSNAP_STCVAD = wRcmdTmp2; break; case 2: rFByteArray = wRTmp; break; case 3: prFByteArray = wRTmp; break;  default: wRbdFullTX1ByteArray = wRTmp; wRbdFullSNAP_PLADC = wRcmdTmp2; break; } }
             // The 4 bytes of the selected board are copied out of the chain-wide STCVAD frame
             // starting at deviceCnt. The source must hold at least deviceCnt + 4 bytes. In
-            // addressed single-board mode it is only 4 bytes long, so there brdIndexInt must be 0.
+            // addressed single-board mode it is only 4 bytes long, so there deviceCnt is 0.
             for (int i1 = 0; i1 < 4; i1++) { int devCntIndex_I1 = deviceCnt + i1; wRcmd[i1] = wRbdFullSNAP_STCVAD[devCntIndex_I1]; }
             _currentWrByteArray = wRcmd;
             // The transport starts conversions, polls, and reads all groups. Here a false return
