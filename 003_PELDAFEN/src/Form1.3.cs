@@ -575,11 +575,10 @@ namespace PELDAFEN
 
                         // Loop starts at 2 so the first two command bytes copied above are kept
                         // and everything after them is overwritten by the board's CFGR write
-                        // bytes. The target array is sized write-array length plus CFGR length, so
-                        // the index jj = ii - 2 reaches at most that sum minus 3, which stays
-                        // inside the CFGR array only when the write array is at least 2 bytes
-                        // long.
-                        for (int ii = 2; ii < configByteArray_IntLength; ii++)
+                        // bytes. The target array is sized write-array length plus CFGR length, and
+                        // the loop also stops once the index jj = ii - 2 reaches the end of the
+                        // CFGR array.
+                        for (int ii = 2; ii < configByteArray_IntLength && ii - 2 < OBDEREN6803Array[brdIndexInt].CFGRwriteByteArray.Length; ii++)
                         {
                             int jj = ii - 2;
                             pecAndCFGarray[ii] = OBDEREN6803Array[brdIndexInt].CFGRwriteByteArray[jj];
