@@ -481,9 +481,9 @@ namespace PELDAFEN
                 All_ControlColors.PECCellStatusStruct[] pecCellStatusArray = new All_ControlColors.PECCellStatusStruct[brdUsedInt];
                 for (int pec = 0; pec < brdUsedInt; pec++)
                 {
-                    // Status always comes from index 0 upward, so with brdUsedInt = 1 it is device
-                    // 0 that is shown, not brdIndexInt.
-                    pecCellStatusArray[pec] = OBDEREN6803Array[pec].PECCellStatusStruct_Set();
+                    // Status comes from index 0 upward, except that an addressed poll shows
+                    // brdIndexInt.
+                    pecCellStatusArray[pec] = OBDEREN6803Array[onePolledRxTxBool ? brdIndexInt : pec].PECCellStatusStruct_Set();
                 }
                 gbx_OverAll.AddressBool = onePolledRxTxBool;
                 // The display gets a copy of the status array.
