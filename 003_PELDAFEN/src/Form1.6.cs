@@ -553,10 +553,10 @@ namespace PELDAFEN
                 gbx_OverAll.AddressBool = selfTestAddressBool;
                 gbx_OverAll.PECCellStatusStructArray = (PECCellStatusStruct[])PECCellStatusStructArray.Clone();
 
-                // In addressable mode the status array holds one entry, so entry 0 is used.
-                // Otherwise the array covers every board, and the current board's entry is taken
-                // by its index.
-                if (addressableBool)
+                // When the command was addressed to one board the status array holds one entry, so
+                // entry 0 is used. Otherwise the array covers every board, and the current board's
+                // entry is taken by its index.
+                if (addressableBool && selfTestAddressBool)
                 {
                     cellStatusEnumArray = (ECellStatus[])PECCellStatusStructArray[0].CellStatusEnumArray.Clone();
                 }
@@ -646,7 +646,7 @@ namespace PELDAFEN
 
                 for (int i = 0; i < totalBoardInt; i++)
                 {
-                    PECCellStatusStructArray[i] = OBDEREN6803Array[i].PECCellStatusStruct_Set();
+                    PECCellStatusStructArray[i] = OBDEREN6803Array[addressableBool ? brdIndexInt : i].PECCellStatusStruct_Set();
                 }//end of for(PECCellStatusStruct_Set()
                 // The address flag is looked up by the read command. Any other name leaves it
                 // false.
