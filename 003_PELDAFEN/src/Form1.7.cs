@@ -849,7 +849,7 @@ namespace PELDAFEN
         /// </summary>
         protected void btn_SingleShot_RDCVC6803()
         {
-            string uC_LV2_RDCommandString = eOBDEREN6803Cmd.RDCVB.ToString();
+            string uC_LV2_RDCommandString = eOBDEREN6803Cmd.RDCVC.ToString();
             btn_SingleShot_ReadCells6803(uC_LV2_RDCommandString);
         }
 
