@@ -337,7 +337,7 @@ namespace PELDAFEN
                 }
                 // Offset of the selected board's 4-byte command inside a per-board command block;
                 // used below to pick the PEC bytes to show.
-                index4SetInt = brdIndexInt * 4;     // cVRDAXXByteArray - go 4 x dev
+                index4SetInt = (continuousBool == true) ? brdIndexInt * 4 : 0;     // cVRDAXXByteArray - go 4 x dev
             }
             else if (addressableBool == false)
             {
@@ -423,8 +423,8 @@ namespace PELDAFEN
             }
 
             // Only the group D command is copied for the PEC display, taken at index4SetInt. In
-            // non-continuous addressable mode the group D array holds just 4 bytes, so a non-zero
-            // board index would run past it.
+            // non-continuous addressable mode the group D array holds just 4 bytes, so the offset
+            // is zero there.
             for (byte1kInt = 0; byte1kInt < 4; byte1kInt++)
             {
                 byte2Parse6804IndexInt = byte1kInt + index4SetInt;
