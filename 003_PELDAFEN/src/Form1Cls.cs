@@ -278,10 +278,9 @@ namespace PELDAFEN
                     arrSizeInt = 1;
                     arr3SizeInt = 8;
                 }
-                // Start of the selected board's 4-byte command within an addressable buffer; for a
-                // single shot that buffer only holds 4 bytes, so any index other than 0 would
-                // overrun it in the copy loop below.
-                arrayStartInt = brdIndexInt * 4;
+                // Start of the selected board's 4-byte command within an addressable buffer; a
+                // single shot's buffer holds only that board's 4 bytes, so it starts at 0.
+                arrayStartInt = continuousBool ? brdIndexInt * 4 : 0;
 
             }
             else if (addressableBool == false)
