@@ -107,9 +107,9 @@ namespace PELDAFEN
                 addressBool, out pECCellDCCAuxStatStatusStructArray, out pECCellDCCMaskStatusStructArray );
             // With an addressable chain the result array has one entry when addressed, so index 0
             // is used; otherwise the board index selects its entry from the full chain array. An
-            // addressable chain with the request not addressed still fills the full array but is
-            // read at index 0.
-            if( !addressableBool ) whichIndex = brdIndexInt; // Can Address or Continuous Mode (Same)
+            // addressable chain with the request not addressed still fills the full array, so it
+            // is read at the board index too.
+            if( !addressableBool || continuousBool || !addressBool ) whichIndex = brdIndexInt; // Can Address or Continuous Mode (Same)
             eAuxStatusArray = (CyveLin.All_ControlColors.ETempStatus[])pECCellDCCAuxStatStatusStructArray[whichIndex].AuxStatusEnumArray.Clone();
         }
 
