@@ -348,9 +348,8 @@ namespace Linear.Common.Hardware.Ftd
 
             // mOpened is cleared before closing, so a failed close is not retried.
             mOpened = false;
-            FT2XX.Close(mHandle);
-            // This checks the last stored status, not the result of FT2XX.Close, which is
-            // discarded.
+            mStatus = FT2XX.Close(mHandle);
+            // This checks the result of FT2XX.Close.
             if (mStatus != FT2XX.eOpenStatus.FT_OK)
             {
                 mThrowStatusException(eOperation.Close);
@@ -369,13 +368,16 @@ namespace Linear.Common.Hardware.Ftd
             {
                 throw new InvalidOperationException("USB handle must be closed when finding a device");
             }
+            _dongleType = eUsbDongleType.Dc1427;
             FT2XX.eOpenStatus status = FT2XX.OpenByDescription(mDescription1427PmBus, ref mHandle);
             if (status == FT2XX.eOpenStatus.FT_DEVICE_NOT_FOUND)
             {
+                _dongleType = eUsbDongleType.Dc590PmBus;
                 status = FT2XX.OpenByDescription(mDescriptionDC590PmBus, ref mHandle);
             }
             if (status == FT2XX.eOpenStatus.FT_DEVICE_NOT_FOUND)
             {
+                _dongleType = eUsbDongleType.DC590Standard;
                 status = FT2XX.OpenByDescription(mStandardDC590Description, ref mHandle);
             }
 
@@ -386,6 +388,8 @@ namespace Linear.Common.Hardware.Ftd
 
             if (status == FT2XX.eOpenStatus.FT_OK)
             {
+                FT2XX.FT_SetTimeouts(this.mHandle, (UInt32)mReceiveTimeoutMs, 1000);
+                FT2XX.FT_SetLatencyTimer(this.mHandle, 2);
                 mOpened = true;
             }
 
