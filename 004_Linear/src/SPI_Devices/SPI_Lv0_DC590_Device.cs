@@ -88,11 +88,17 @@ namespace SPI_Devices
                 }
                 spiMOSIData += "X"; // This makes sure we are not in a deselected state.
 
-                // The device is opened and closed around every transfer. If WriteString or
-                // ReadMaxString throws, Close is skipped.
+                // The device is opened and closed around every transfer, and Close still runs
+                // if WriteString or ReadMaxString throws.
                 DC590B.Open();
-                DC590B.WriteString(spiMOSIData);
-                DC590B.Close();
+                try
+                {
+                    DC590B.WriteString(spiMOSIData);
+                }
+                finally
+                {
+                    DC590B.Close();
+                }
             }
             catch (USBDeviceNotFoundException)
             {
@@ -163,9 +169,15 @@ namespace SPI_Devices
                 spiMOSIData += writeBytesString + "X"; // This makes sure we are not in a deselected state.
 
                 DC590B.Open();
-                DC590B.WriteString(spiMOSIData);
-                readSPIMISOBytesString = DC590B.ReadMaxString(totalReadStringLength);
-                DC590B.Close();
+                try
+                {
+                    DC590B.WriteString(spiMOSIData);
+                    readSPIMISOBytesString = DC590B.ReadMaxString(totalReadStringLength);
+                }
+                finally
+                {
+                    DC590B.Close();
+                }
 
                 // The controller echoes two characters for each written byte before the read
                 // bytes, so the first 2 * writeByteArray.Length characters are dropped. For
