@@ -343,17 +343,16 @@ namespace CyveLin
         protected void ReadOnly_Click(object sender, EventArgs e)
 	    {
             // The value and flags are refreshed before the event so handlers read the new
-            // selection. ReadOnlyClick must have a handler attached, since it is raised without a
-            // null check.
+            // selection.
             this.__readOnlyValueInt = readOnlyValueInt_Encode(out __notSingleCellBoolArray);
 
-            ReadOnlyClick(sender, e);
+            if (ReadOnlyClick != null) ReadOnlyClick(sender, e);
         }
         protected void DCCMask_Click(object sender, EventArgs e)
         {
             // Both checkboxes share this handler because discharge and mask bits are packed into
             // the same three bytes. They are rebuilt before DCCMaskClick is raised, and that event
-            // likewise needs a handler attached.
+            // needs a handler attached.
             this.__dCCMaskValueInt      = dCCMaskValueInt_Encode();
             this.__cFGR123writeByteArray= cfg_Int2ByteArray_Parse(__dCCMaskValueInt);
 
