@@ -657,7 +657,7 @@ namespace PELDAFEN {
                 }
                 PECCellStatusStruct[] Struct = new PECCellStatusStruct[constLoopInt];
                 for ( int arrayIndexInt = 0; arrayIndexInt < constLoopInt; arrayIndexInt++ ) {
-                    Struct[arrayIndexInt] = OBDEREN6803Array[arrayIndexInt].PECCellStatusStruct_Set();
+                    Struct[arrayIndexInt] = OBDEREN6803Array[addressableBool ? tempBrdCurrentIndexInt : arrayIndexInt].PECCellStatusStruct_Set();
                 }
 
                 // currentCmdString is fixed to "RDCV" above, so only the first case is reached

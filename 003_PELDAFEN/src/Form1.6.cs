@@ -525,7 +525,8 @@ namespace PELDAFEN
                 }//end of if addressable/else
 
                 // The number of status entries gathered is 1 for an addressed command and
-                // brdTotalInt otherwise. The entries are taken from array indices starting at 0.
+                // brdTotalInt otherwise. The entries are taken from array indices starting at 0, or
+                // from the selected board for an addressed command.
                 if (addressableBool)
                 {
                     if (selfTestAddressBool == true)
@@ -547,7 +548,7 @@ namespace PELDAFEN
                 PECCellStatusStructArray = new PECCellStatusStruct[brdAddressableInt];
                 for (int i = 0; i < brdAddressableInt; i++)
                 {
-                    PECCellStatusStructArray[i] = OBDEREN6803Array[i].PECCellStatusStruct_Set();
+                    PECCellStatusStructArray[i] = OBDEREN6803Array[addressableBool && selfTestAddressBool ? brdIndexInt : i].PECCellStatusStruct_Set();
                 }//end of for loop
 
                 gbx_OverAll.AddressBool = selfTestAddressBool;
