@@ -126,8 +126,8 @@ namespace PELDAFEN
         {
             display_OverAll_Set(continuousBool, brdTotalInt, brdIndexInt, addressableBool, addressBool, cmd6804Enum, out CyveLin.All_ControlColors.PECCellDCCAuxStatStatusStruct[] overAllStatusStructAll, out CyveLin.All_ControlColors.PECCellDCCMaskStatusStruct[] overDCCMaskStatusStructAll);
             // Index 0 is used for addressed single-board reads because only one board's status
-            // exists then. Broadcast and continuous reads index by board.
-            int overAllParseIndex = 0; if ((!addressableBool) || (continuousBool)) { overAllParseIndex = brdIndexInt; }
+            // exists then. Broadcast, not addressed and continuous reads index by board.
+            int overAllParseIndex = 0; if ((!addressableBool) || (continuousBool) || (!addressBool)) { overAllParseIndex = brdIndexInt; }
             // The arrays are cloned so the caller can change them without touching the shared
             // status structures.
             eCellStatusArray = (CyveLin.All_ControlColors.ECellStatus[])overDCCMaskStatusStructAll[overAllParseIndex].CellStatusEnumArray.Clone(); eDCCMaskStatusArray = (CyveLin.All_ControlColors.EDCCMaskStatus[])overDCCMaskStatusStructAll[overAllParseIndex].DCCMaskStatusEnumArray.Clone(); eAuxStatusArray = (CyveLin.All_ControlColors.ETempStatus[])overAllStatusStructAll[overAllParseIndex].AuxStatusEnumArray.Clone(); eStatStatusArray = (CyveLin.All_ControlColors.ETempStatus[])overAllStatusStructAll[overAllParseIndex].StatStatusEnumArray.Clone(); }

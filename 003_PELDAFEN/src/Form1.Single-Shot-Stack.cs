@@ -746,7 +746,7 @@ namespace PELDAFEN
             display_OverAll_Set(continuousBool, brdTotalInt, brdIndexInt, addressableBool, addressBool,
                                     out strDATA_AuxStatusArray, out strDATA_DCCMaskStatusArray);
 
-            if (addressableBool == true && continuousBool == false)
+            if (addressableBool == true && continuousBool == false && addressBool == true)
             {
                 indexInt = 0;
             }
