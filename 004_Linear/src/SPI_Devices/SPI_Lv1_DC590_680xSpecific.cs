@@ -293,16 +293,19 @@ namespace SPI_Devices
 
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                DC590B.WriteString(_runString);
-                // The DC590B is closed before parsing. Because of this, a parsing failure below
-                // never leaves the board open, but an exception thrown between Open and Close
-                // skips Close.
-                _rdadcString = DC590B.ReadMaxString(_wNumBytesMax);
-
-                //Close
-                DC590B.Close();
+                try
+                {
+                    //Write and Read to/from DC590B
+                    DC590B.WriteString(_runString);
+                    // The DC590B is closed before parsing, and also when the write or read throws,
+                    // so no failure leaves the board open.
+                    _rdadcString = DC590B.ReadMaxString(_wNumBytesMax);
+                }
+                finally
+                {
+                    //Close
+                    DC590B.Close();
+                }
 
                 //subtract MISO look away zeroes because they are not part of the read ADC
                 _rdadcString = _rdadcString.Remove(0, (_wNumBytes));
@@ -385,12 +388,16 @@ namespace SPI_Devices
 
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                DC590B.WriteString(_runString);
-
-                //Close
-                DC590B.Close();
+                try
+                {
+                    //Write and Read to/from DC590B
+                    DC590B.WriteString(_runString);
+                }
+                finally
+                {
+                    //Close
+                    DC590B.Close();
+                }
             }
 
             catch (USBDeviceNotFoundException)
@@ -473,12 +480,16 @@ namespace SPI_Devices
 
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                DC590B.WriteString(_runString);
-
-                //Close
-                DC590B.Close();
+                try
+                {
+                    //Write and Read to/from DC590B
+                    DC590B.WriteString(_runString);
+                }
+                finally
+                {
+                    //Close
+                    DC590B.Close();
+                }
             }
 
             catch (USBDeviceNotFoundException)
@@ -545,12 +556,16 @@ namespace SPI_Devices
 
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                DC590B.WriteString(_runString);
-
-                //Close
-                DC590B.Close();
+                try
+                {
+                    //Write and Read to/from DC590B
+                    DC590B.WriteString(_runString);
+                }
+                finally
+                {
+                    //Close
+                    DC590B.Close();
+                }
 
             }
 
@@ -623,13 +638,17 @@ namespace SPI_Devices
 
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                DC590B.WriteString(_runString);
-                _rdString = DC590B.ReadMaxString(_wNumBytesMax);
-
-                //Close
-                DC590B.Close();
+                try
+                {
+                    //Write and Read to/from DC590B
+                    DC590B.WriteString(_runString);
+                    _rdString = DC590B.ReadMaxString(_wNumBytesMax);
+                }
+                finally
+                {
+                    //Close
+                    DC590B.Close();
+                }
 
                 //subtract MISO look away zeroes because they are not part of the read ADC
                 _rdString = _rdString.Remove(0, (_wNumBytes));
@@ -710,21 +729,25 @@ namespace SPI_Devices
 
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                DC590B.WriteString(_runString);
-                // The empty starting value makes sure at least one poll is sent before the test.
-                while (_mFFString != "FFFF")
+                try
                 {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
+                    //Write and Read to/from DC590B
+                    DC590B.WriteString(_runString);
+                    // The empty starting value makes sure at least one poll is sent before the test.
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+
+                    // "MSX" ends the transaction only after polling has seen "FFFF".
+                    DC590B.WriteString("MSX");
                 }
-
-                // "MSX" ends the transaction only after polling has seen "FFFF".
-                DC590B.WriteString("MSX");
-
-                //Close
-                DC590B.Close();
+                finally
+                {
+                    //Close
+                    DC590B.Close();
+                }
 
             }
 
@@ -885,26 +908,31 @@ namespace SPI_Devices
                     }
                 }
 
+                String _rDdata;
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                DC590B.WriteString(_runString);
-                while (_mFFString != "FFFF")
+                try
                 {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
+                    //Write and Read to/from DC590B
+                    DC590B.WriteString(_runString);
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+                    // The poll result is cleared here so that any later poll loop sends at least one
+                    // request.
+                    _mFFString = "";
+
+                    //Now get the data
+                    DC590B.WriteString(_rdStrRdMany);
+                    _rDdata = DC590B.ReadMaxString(_rNumBytes);
                 }
-                // The poll result is cleared here so that any later poll loop sends at least one
-                // request.
-                _mFFString = "";
-
-                //Now get the data
-                DC590B.WriteString(_rdStrRdMany);
-                String _rDdata = DC590B.ReadMaxString(_rNumBytes);
-
-                //Close
-                DC590B.Close();
+                finally
+                {
+                    //Close
+                    DC590B.Close();
+                }
 
                 //Convert each register read into a byte array
                 for (Int32 _i = 0; _i < 4; _i++)
@@ -1140,40 +1168,45 @@ namespace SPI_Devices
                     }
                 }
 
+                String _rDdataCV;
+                String _rDdataAV;
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                //Start CV ADCs
-                DC590B.WriteString(_runString);
-                while (_mFFString != "FFFF")
+                try
                 {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
+                    //Write and Read to/from DC590B
+                    //Start CV ADCs
+                    DC590B.WriteString(_runString);
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+                    // This clear is needed: without it the aux poll loop would see the old "FFFF" and
+                    // skip waiting for the aux conversion.
+                    _mFFString = "";
+
+                    //Get CV data
+                    DC590B.WriteString(_rdStrRdManyCV);
+                    _rDdataCV = DC590B.ReadMaxString(_rNumBytes);
+
+                    //Start AV ADCs
+                    DC590B.WriteString(_startStrAV);
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+
+                    //Get AV data
+                    DC590B.WriteString(_rdStrRdManyAV);
+                    _rDdataAV = DC590B.ReadMaxString(_rNumBytesAUX);
                 }
-                // This clear is needed: without it the aux poll loop would see the old "FFFF" and
-                // skip waiting for the aux conversion.
-                _mFFString = "";
-
-                //Get CV data
-                DC590B.WriteString(_rdStrRdManyCV);
-                String _rDdataCV = DC590B.ReadMaxString(_rNumBytes);
-
-                //Start AV ADCs
-                DC590B.WriteString(_startStrAV);
-                while (_mFFString != "FFFF")
+                finally
                 {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
+                    //Close DC590B
+                    DC590B.Close();
                 }
-
-                //Get AV data
-                DC590B.WriteString(_rdStrRdManyAV);
-                String _rDdataAV = DC590B.ReadMaxString(_rNumBytesAUX);
-
-
-                //Close DC590B
-                DC590B.Close();
 
                 //Now convert CVs and AVs
                 for (Int32 _i = 0; _i < 4; _i++)
@@ -1444,64 +1477,71 @@ namespace SPI_Devices
                     }
                 }
 
+                String _rDdataCV;
+                String _rDdataAV;
+                String _rDdataSTA;
                 //Open DC590B
                 DC590B.Open();
-
-                //Write and Read to/from DC590B
-                //Start CV ADCs
-                DC590B.WriteString(_runString);
-                while (_mFFString != "FFFF")
+                try
                 {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
+                    //Write and Read to/from DC590B
+                    //Start CV ADCs
+                    DC590B.WriteString(_runString);
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+                    _mFFString = "";
+
+                    //Get CV data
+                    DC590B.WriteString(_rdStrRdManyCV);
+                    _rDdataCV = DC590B.ReadMaxString(_rNumBytes);
+
+                    //Start AV ADCs
+                    DC590B.WriteString(_startStrAV);
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+                    // This clear is needed before every poll loop. Otherwise the next conversion would
+                    // be taken as already finished.
+                    _mFFString = "";
+
+                    //Get AV data
+                    DC590B.WriteString(_rdStrRdManyAV);
+                    _rDdataAV = DC590B.ReadMaxString(_rNumBytesAUX);
+
+                    //Start DIAG ADCs
+                    DC590B.WriteString(_rdStrDIAG);
+                    // The diagnostic result is not read here. Polling only makes sure the diag run has
+                    // finished before the status conversion starts.
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+                    _mFFString = "";
+
+                    //Start STAT ADCs
+                    DC590B.WriteString(_startStrSTA);
+                    while (_mFFString != "FFFF")
+                    {
+                        DC590B.WriteString(_pollingString);
+                        _mFFString = DC590B.ReadMaxString(4);
+                    }
+                    _mFFString = "";
+
+                    //Get STAT data
+                    DC590B.WriteString(_rdStrSTA);
+                    _rDdataSTA = DC590B.ReadMaxString(_rNumBytesSTA);
                 }
-                _mFFString = "";
-
-                //Get CV data
-                DC590B.WriteString(_rdStrRdManyCV);
-                String _rDdataCV = DC590B.ReadMaxString(_rNumBytes);
-
-                //Start AV ADCs
-                DC590B.WriteString(_startStrAV);
-                while (_mFFString != "FFFF")
+                finally
                 {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
+                    //Close DC590B
+                    DC590B.Close();
                 }
-                // This clear is needed before every poll loop. Otherwise the next conversion would
-                // be taken as already finished.
-                _mFFString = "";
-
-                //Get AV data
-                DC590B.WriteString(_rdStrRdManyAV);
-                String _rDdataAV = DC590B.ReadMaxString(_rNumBytesAUX);
-
-                //Start DIAG ADCs
-                DC590B.WriteString(_rdStrDIAG);
-                // The diagnostic result is not read here. Polling only makes sure the diag run has
-                // finished before the status conversion starts.
-                while (_mFFString != "FFFF")
-                {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
-                }
-                _mFFString = "";
-
-                //Start STAT ADCs
-                DC590B.WriteString(_startStrSTA);
-                while (_mFFString != "FFFF")
-                {
-                    DC590B.WriteString(_pollingString);
-                    _mFFString = DC590B.ReadMaxString(4);
-                }
-                _mFFString = "";
-
-                //Get STAT data
-                DC590B.WriteString(_rdStrSTA);
-                String _rDdataSTA = DC590B.ReadMaxString(_rNumBytesSTA);
-
-                //Close DC590B
-                DC590B.Close();
 
                 //Now convert CVs, AVs and STATs
                 for (Int32 _i = 0; _i < 4; _i++)
