@@ -401,18 +401,18 @@ namespace CyveLin
         private void auxModeEnum_Set(EAuxMode auxModeEnum)
         {
             bool[] visibleInLblsBoolArray = new bool[] { false, false, false };
-            string strMagick = "";
+            string auxTitleString = "";
 
             __auxModeEnum = auxModeEnum;
             // The title is the enum name, e.g. "VregA"; only GPIO gets the channel number
             // appended, giving "GPIO0".
-            strMagick = auxModeEnum.ToString();
+            auxTitleString = auxModeEnum.ToString();
             switch (auxModeEnum)
             {
                 // ---------------------------
                 case EAuxMode.GPIO:
                     CellNumberInt = 0;
-                    strMagick += CellNumberInt.ToString();
+                    auxTitleString += CellNumberInt.ToString();
                     visibleInLblsBoolArray[_mIDDLEINT] = true;
                     _textStringArray[_mIDDLEINT] = "AUX";
                     break;
@@ -454,7 +454,7 @@ namespace CyveLin
 
             // Setting the title also writes gbx_CellBase.Text, so the box caption always follows
             // the mode.
-            AuxTitleString = strMagick;
+            AuxTitleString = auxTitleString;
             for (int bb = 0; bb < (int)_ePosition.MaxLength; bb++)
             {
                 _lbl_IconArray[bb].Visible = visibleInLblsBoolArray[bb];
