@@ -25,8 +25,8 @@ namespace PELDAFEN
             Byte[] wRbdFullSNAP_STCVAD = new Byte[nTot]; Byte[] wRbdFullSNAP_PLADC = new Byte[nTot];
             Byte[] rFByteArray = new Byte[byteArrayLength]; Byte[] prFByteArray = new Byte[byteArrayLength];
             Byte[] gpioRefByteArray = new Byte[byteArrayLength];
-            wR = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).CreateWriteCommandByteArray(startCellsEnum);
-            wRcmdTmp = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).CreateWriteCommandByteArray(startAuxEnum);
+            wR = TALTENOArray[brdIndexInt].CreateWriteCommandByteArray(startCellsEnum);
+            wRcmdTmp = TALTENOArray[brdIndexInt].CreateWriteCommandByteArray(startAuxEnum);
             // Four read-command frames are built, one for each cell-voltage register group, plus
             // the first two auxiliary groups.
             for (int i = 0; i < 4; i++)
@@ -41,14 +41,14 @@ namespace PELDAFEN
                   default: cmd6804Tmp = DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDCVA; cmd6804Tmp2 = DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDAUXA; break; }
 
                 if (addressableBool && (!continuousBool))
-                { wRTmp = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).CreateWriteCommandByteArray(cmd6804Tmp);
+                { wRTmp = TALTENOArray[brdIndexInt].CreateWriteCommandByteArray(cmd6804Tmp);
                     // Only passes 0 and 1 build an auxiliary command, because only cases 0 and 1
                     // set cmd6804Tmp2. Passes 2 and 3 leave wRcmdTmp2 zero-filled, and it is
                     // unused for them.
-                    if (i < 2) { wRcmdTmp2 = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).CreateWriteCommandByteArray(cmd6804Tmp2); } }
+                    if (i < 2) { wRcmdTmp2 = TALTENOArray[brdIndexInt].CreateWriteCommandByteArray(cmd6804Tmp2); } }
                 else { for (int dCnt = 0; dCnt < readAllByteArrayLength; dCnt++) { Byte[] wRTmp0Array = new Byte[4]; Byte[] wRcmdTmp0Array2 = new Byte[4];
-                        wRTmp0Array = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[dCnt]).CreateWriteCommandByteArray(cmd6804Tmp);
-                        if (i < 2) { wRcmdTmp0Array2 = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[dCnt]).CreateWriteCommandByteArray(cmd6804Tmp2); }
+                        wRTmp0Array = TALTENOArray[dCnt].CreateWriteCommandByteArray(cmd6804Tmp);
+                        if (i < 2) { wRcmdTmp0Array2 = TALTENOArray[dCnt].CreateWriteCommandByteArray(cmd6804Tmp2); }
                         for (int j = 0; j < 4; j++)
                         { int devCntIndex_J = j + (dCnt * 4); wRTmp[devCntIndex_J] = wRTmp0Array[j];  if (i < 2) { wRcmdTmp2[devCntIndex_J] = wRcmdTmp0Array2[j]; } } } }
                 // Every pass writes into a different set of frames: 0 gives RDCVA/RDAUXA, 1 gives
@@ -63,7 +63,7 @@ namespace PELDAFEN
             _currentWrByteArray = wRcmd;
             // The transport starts conversions, polls, and reads all groups. Here a false return
             // means the poll finished, and true skips every parse and panel update.
-            bool doneStartCellsAux_PollWaitDelayBool = ((SPI_Devices.SPI_Lv2_DC590_330xSpecific)DC590B).StartReadAll_12Cells06Aux6804(brdTotalInt, addressableBool, coreSLEEPBool, wR, wRbdFullTX1ByteArray, wRbdFullSNAPByteArray, rFByteArray, prFByteArray, wRcmdTmp, wRbdFullSNAP_PLADC, wRbdFullSNAP_STCVAD, out cELL05PECRaw_ByteArray, out cELL69PECRaw_ByteArray, out cELL1013PECRaw_ByteArray, out cELL1416PECRaw_ByteArray, out muxStat_ByteArray, out gpioRefByteArray);
+            bool doneStartCellsAux_PollWaitDelayBool = DC590B.StartReadAll_12Cells06Aux6804(brdTotalInt, addressableBool, coreSLEEPBool, wR, wRbdFullTX1ByteArray, wRbdFullSNAPByteArray, rFByteArray, prFByteArray, wRcmdTmp, wRbdFullSNAP_PLADC, wRbdFullSNAP_STCVAD, out cELL05PECRaw_ByteArray, out cELL69PECRaw_ByteArray, out cELL1013PECRaw_ByteArray, out cELL1416PECRaw_ByteArray, out muxStat_ByteArray, out gpioRefByteArray);
             if (!doneStartCellsAux_PollWaitDelayBool)
             { _wDTimeoutCntInt = 0;
                 bool addressBool = false, selfTestSetBool = false, selfTestBool = false;
@@ -105,20 +105,20 @@ namespace PELDAFEN
         protected bool doneStartStatusDiagnoseStack6804_Set(int brdTotalInt, int brdIndexInt, bool addressableBool, DaltaZa.TALTENO_Lv0_Device.EStartStat6804 startStatEnum, bool addressBool, bool selfTestSetBool, bool selfTestBool)
         {
             if (addressableBool)
-            { ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).DoneStartStatEnum = startStatEnum; addressBool = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).AddressStartStatBool;
+            { TALTENOArray[brdIndexInt].DoneStartStatEnum = startStatEnum; addressBool = TALTENOArray[brdIndexInt].AddressStartStatBool;
                 // When a non-addressed command runs, it goes to all boards, so all of them must
                 // hold the same done state.
-                if (!(addressBool)) { for (int brdCntInt = 0; brdCntInt < brdTotalInt; brdCntInt++) { ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).DoneStartStatEnum = startStatEnum; } }
-                if (selfTestSetBool) { if (addressBool) { ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).SelfTestTabBool = selfTestBool;                
- ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).SelfTestCellsBool = selfTestBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).SelfTestAuxBool = selfTestBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).SelfTestStatBool = selfTestBool;
+                if (!(addressBool)) { for (int brdCntInt = 0; brdCntInt < brdTotalInt; brdCntInt++) { TALTENOArray[brdCntInt].DoneStartStatEnum = startStatEnum; } }
+                if (selfTestSetBool) { if (addressBool) { TALTENOArray[brdIndexInt].SelfTestTabBool = selfTestBool;                
+ TALTENOArray[brdIndexInt].SelfTestCellsBool = selfTestBool; TALTENOArray[brdIndexInt].SelfTestAuxBool = selfTestBool; TALTENOArray[brdIndexInt].SelfTestStatBool = selfTestBool;
                     }
-                    else { for (int brdCntInt = 0; brdCntInt < brdTotalInt; brdCntInt++) { ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestTabBool = selfTestBool;
- ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestCellsBool = selfTestBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestAuxBool = selfTestBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestStatBool = selfTestBool;
+                    else { for (int brdCntInt = 0; brdCntInt < brdTotalInt; brdCntInt++) { TALTENOArray[brdCntInt].SelfTestTabBool = selfTestBool;
+ TALTENOArray[brdCntInt].SelfTestCellsBool = selfTestBool; TALTENOArray[brdCntInt].SelfTestAuxBool = selfTestBool; TALTENOArray[brdCntInt].SelfTestStatBool = selfTestBool;
                     } } } }
             else
             { for (int brdCntInt = 0; brdCntInt < brdTotalInt; brdCntInt++)
-                { ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).DoneStartStatEnum = startStatEnum; if (selfTestSetBool) {
- ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestTabBool = selfTestBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestCellsBool = selfTestBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestAuxBool = selfTestBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).SelfTestStatBool = selfTestBool;
+                { TALTENOArray[brdCntInt].DoneStartStatEnum = startStatEnum; if (selfTestSetBool) {
+ TALTENOArray[brdCntInt].SelfTestTabBool = selfTestBool; TALTENOArray[brdCntInt].SelfTestCellsBool = selfTestBool; TALTENOArray[brdCntInt].SelfTestAuxBool = selfTestBool; TALTENOArray[brdCntInt].SelfTestStatBool = selfTestBool;
                     } } }
             return addressBool;
         }
@@ -157,7 +157,7 @@ namespace PELDAFEN
         /// Copies the board's reminder flags, so the button update cannot change the device's
         /// array.
         /// </summary>
-        protected void readStatusDiagnoseRemindYellow6804_Set(int brdIndexInt) { bool[] remindRDDIAGNSTATXBoolArray = new bool[3] { false, false, false }; remindRDDIAGNSTATXBoolArray = (bool[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).RemindRDDIAGNSTATXBoolArray.Clone();
+        protected void readStatusDiagnoseRemindYellow6804_Set(int brdIndexInt) { bool[] remindRDDIAGNSTATXBoolArray = new bool[3] { false, false, false }; remindRDDIAGNSTATXBoolArray = (bool[])TALTENOArray[brdIndexInt].RemindRDDIAGNSTATXBoolArray.Clone();
             readStatusDiagnoseButtonColor6804_Set(remindRDDIAGNSTATXBoolArray); }
         /// <summary>
         /// Starts a status or diagnose conversion and, once the poll finishes, clears the status
@@ -170,16 +170,16 @@ namespace PELDAFEN
             bool[] tagClearStatBoolArray = new bool[8] { true, true, true, true, true, true, true, true };
             string[] sTBR5ByteRevMuxTHSDStringArray = new string[4] { "", "", "", "" };
             cmd6804Enum = ((DaltaZa.TALTENO_Lv0_Device)TALTENOArray[brdIndexInt]).Convert_StartStat6804EnumToCmd6804Enum(startStatEnum);
-            _currentCmd6804Enum = cmd6804Enum; wrByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).CreateWriteCommandByteArray(startStatEnum);
-            _currentWrByteArray = wrByteArray; doneStartStatDiagnoseBool = ((SPI_Devices.SPI_Lv2_DC590_330xSpecific)DC590B).StartADC_PollingWait6804(brdTotalInt, addressableBool, coreSLEEPBool, wrByteArray);
+            _currentCmd6804Enum = cmd6804Enum; wrByteArray = TALTENOArray[brdIndexInt].CreateWriteCommandByteArray(startStatEnum);
+            _currentWrByteArray = wrByteArray; doneStartStatDiagnoseBool = DC590B.StartADC_PollingWait6804(brdTotalInt, addressableBool, coreSLEEPBool, wrByteArray);
             // addressSetBool is true, so the self-test flags are written with doneReadStatBool,
             // which is false. Starting a status conversion therefore clears self-test on the
             // affected boards.
             if (!doneStartStatDiagnoseBool) { bool doneContinuousBool = false, doneReadStatBool = false; bool addressSetBool = true; _wDTimeoutCntInt = 0;
                 addressBool = doneStartStatusDiagnoseStack6804_Set(brdTotalInt, brdIndexInt, addressableBool, startStatEnum, addressBool, addressSetBool, doneReadStatBool);
                 display_04StatusOverAll_Update(doneContinuousBool, brdTotalInt, brdIndexInt, addressableBool, addressBool, out CyveLin.All_ControlColors.ETempStatus[] statStatusEnumArray);
-                tagClearStatBoolArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).TagClearStatBoolArray;
-                sTBR5ByteRevMuxTHSDStringArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR5ByteRevMuxTHSDStringArray;
+                tagClearStatBoolArray = TALTENOArray[brdIndexInt].TagClearStatBoolArray;
+                sTBR5ByteRevMuxTHSDStringArray = TALTENOArray[brdIndexInt].STBR5ByteRevMuxTHSDStringArray;
                 gbx_07of08Stat6804.Stat_Clear(statStatusEnumArray, sTBR5ByteRevMuxTHSDStringArray, tagClearStatBoolArray);
                 gbx_PEC6804.WRcmdDisplayUpdate(cmd6804Enum, wrByteArray);
                 readStatusDiagnoseRemindYellow6804_Set(brdIndexInt); }}
@@ -197,7 +197,7 @@ namespace PELDAFEN
         { bool eitherChkBool; if (btn_DIAGNMUXSetBool) { eitherChkBool = gbx_07of08Stat6804.Btn_DIAGNMUX_ChkValueBool; btn_ADSTAT.ChkValueBool = eitherChkBool; eitherChkBool = gbx_07of08Stat6804.Btn_DIAGNMUX_AddressBool; }
             else { eitherChkBool = btn_ADSTAT.ChkValueBool; gbx_07of08Stat6804.Btn_DIAGNMUX_ChkValueBool = eitherChkBool; eitherChkBool = btn_ADSTAT.AddressBool; }
             for (int brdCntInt = 0; brdCntInt < _nUMBERDEVICESINT; brdCntInt++)
-            { ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).AddressADSTATBool = eitherChkBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).AddressSTATSTBool = eitherChkBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).AddressCLRSTATBool = eitherChkBool; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).AddressDIAGNBool = eitherChkBool; } }
+            { TALTENOArray[brdCntInt].AddressADSTATBool = eitherChkBool; TALTENOArray[brdCntInt].AddressSTATSTBool = eitherChkBool; TALTENOArray[brdCntInt].AddressCLRSTATBool = eitherChkBool; TALTENOArray[brdCntInt].AddressDIAGNBool = eitherChkBool; } }
 
         /// <summary>
         /// In addressed mode the reply belongs to the selected board alone and is stored whole.
@@ -207,58 +207,58 @@ namespace PELDAFEN
         /// </summary>
         protected void rDSTAT6804_Parse(int brdTotalInt, int brdIndexInt, bool addressableBool, int[] byteArrayInt, DaltaZa.TALTENO_Lv0_Device.ECmd6804 cmd6804Enum, DaltaZa.TALTENO_Lv0_Device.EReadStat6804 readStatEnum, Byte[] readByteArrayToReturn, out Byte[] pec6804ByteArray, out Byte[] pecCalcByteArray, out ushort[] statHexUshortArray, out float[] statVoltsFloatArray, out string[] sTBR5ByteRevMuxTHSDStringArray, out Byte[] sTBR0502FlagsRawByteArray)            
         { if (addressableBool)
-            { ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).DoneReadStatEnum = readStatEnum;
+            { TALTENOArray[brdIndexInt].DoneReadStatEnum = readStatEnum;
                 switch (cmd6804Enum)
-                { case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATA: ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03ByteArray = (byte[])readByteArrayToReturn.Clone();
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR036804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR03CalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03VoltFloatArray.Clone(); break;
-                  case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATB: ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR05xxByteArray = (byte[])readByteArrayToReturn.Clone();
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTBR05xx6804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTBR05xxCalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR0501HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR0501VoltFloatArray.Clone(); break;
+                { case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATA: TALTENOArray[brdIndexInt].STAR03ByteArray = (byte[])readByteArrayToReturn.Clone();
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTAR036804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTAR03CalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STAR03VoltFloatArray.Clone(); break;
+                  case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATB: TALTENOArray[brdIndexInt].STBR05xxByteArray = (byte[])readByteArrayToReturn.Clone();
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTBR05xx6804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTBR05xxCalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STBR0501HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STBR0501VoltFloatArray.Clone(); break;
                   // RDSTATC stores into the same group-A slot, so it overwrites the RDSTATA data
                   // already held.
-                  case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATC: ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03ByteArray = (byte[])readByteArrayToReturn.Clone();
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR036804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR03CalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03VoltFloatArray.Clone(); break;
-                  default: ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03ByteArray = (byte[])readByteArrayToReturn.Clone();
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR036804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR03CalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03VoltFloatArray.Clone(); break;} }
+                  case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATC: TALTENOArray[brdIndexInt].STAR03ByteArray = (byte[])readByteArrayToReturn.Clone();
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTAR036804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTAR03CalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STAR03VoltFloatArray.Clone(); break;
+                  default: TALTENOArray[brdIndexInt].STAR03ByteArray = (byte[])readByteArrayToReturn.Clone();
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTAR036804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTAR03CalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STAR03VoltFloatArray.Clone(); break;} }
             else
             { int brdCntInt = 0; int totByteMinusElementCntInt = 0; int commaSepCntInt = 0; Byte[][] statByteArray = new Byte[brdTotalInt][];
-                for (int i = 0; i < brdTotalInt; i++) { statByteArray[i] = new Byte[byteArrayInt[i]]; ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[i]).DoneReadStatEnum = readStatEnum; }
+                for (int i = 0; i < brdTotalInt; i++) { statByteArray[i] = new Byte[byteArrayInt[i]]; TALTENOArray[i].DoneReadStatEnum = readStatEnum; }
                 switch (cmd6804Enum)
                 { case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATA: while (brdCntInt < brdTotalInt)
                         { if (brdCntInt > 0) { totByteMinusElementCntInt = totByteMinusElementCntInt + byteArrayInt[brdCntInt - 1]; }
                             for (int j = 0; j < byteArrayInt[brdCntInt]; j++) { commaSepCntInt = totByteMinusElementCntInt + j; statByteArray[brdCntInt][j] = readByteArrayToReturn[commaSepCntInt]; }
-                            ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).STAR03ByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
+                            TALTENOArray[brdCntInt].STAR03ByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
                         // The results always come from the selected board after every board has
                         // been stored, so the device side must derive PEC and values when the byte
                         // array is set.
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR036804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR03CalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03VoltFloatArray.Clone(); break;
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTAR036804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTAR03CalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STAR03VoltFloatArray.Clone(); break;
                   case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATB: while (brdCntInt < brdTotalInt)
                         { if (brdCntInt > 0) { totByteMinusElementCntInt = totByteMinusElementCntInt + byteArrayInt[brdCntInt - 1]; }
                             for (int j = 0; j < byteArrayInt[brdCntInt]; j++)  {  commaSepCntInt = totByteMinusElementCntInt + j;  statByteArray[brdCntInt][j] = readByteArrayToReturn[commaSepCntInt]; }
-                            ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).STBR05xxByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTBR05xx6804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTBR05xxCalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR0501HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR0501VoltFloatArray.Clone();
+                            TALTENOArray[brdCntInt].STBR05xxByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTBR05xx6804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTBR05xxCalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STBR0501HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STBR0501VoltFloatArray.Clone();
                         break;
                   case DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDSTATC: while (brdCntInt < brdTotalInt)
                         { if (brdCntInt > 0) { totByteMinusElementCntInt = totByteMinusElementCntInt + byteArrayInt[brdCntInt - 1]; }
                             for (int j = 0; j < byteArrayInt[brdCntInt]; j++)  {  commaSepCntInt = totByteMinusElementCntInt + j;  statByteArray[brdCntInt][j] = readByteArrayToReturn[commaSepCntInt]; }
-                            ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).STAR03ByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR036804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR03CalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03VoltFloatArray.Clone(); break;
+                            TALTENOArray[brdCntInt].STAR03ByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTAR036804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTAR03CalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STAR03VoltFloatArray.Clone(); break;
                   default: while (brdCntInt < brdTotalInt)
                         { if (brdCntInt > 0) { totByteMinusElementCntInt = totByteMinusElementCntInt + byteArrayInt[brdCntInt - 1]; }
                             for (int j = 0; j < byteArrayInt[brdCntInt]; j++) { commaSepCntInt = totByteMinusElementCntInt + j;  statByteArray[brdCntInt][j] = readByteArrayToReturn[commaSepCntInt]; }
-                            ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdCntInt]).STAR03ByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
-                        pec6804ByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR036804ByteArray; pecCalcByteArray = ((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).PECSTAR03CalcByteArray;
-                        statHexUshortArray = (ushort[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STAR03VoltFloatArray.Clone(); break; } }
+                            TALTENOArray[brdCntInt].STAR03ByteArray = (byte[])statByteArray[brdCntInt].Clone(); brdCntInt++; }
+                        pec6804ByteArray = TALTENOArray[brdIndexInt].PECSTAR036804ByteArray; pecCalcByteArray = TALTENOArray[brdIndexInt].PECSTAR03CalcByteArray;
+                        statHexUshortArray = (ushort[])TALTENOArray[brdIndexInt].STAR03HexUshortArray.Clone(); statVoltsFloatArray = (float[])TALTENOArray[brdIndexInt].STAR03VoltFloatArray.Clone(); break; } }
             // The string and flag results come from group B for every command, so after an A or C
             // read they hold whatever group B held last.
-            sTBR5ByteRevMuxTHSDStringArray = (string[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR5ByteRevMuxTHSDStringArray.Clone();
-            sTBR0502FlagsRawByteArray = (byte[])((DaltaZa.TALTENO_Lv2_Dlog)TALTENOArray[brdIndexInt]).STBR0502FlagsRawByteArray.Clone();
+            sTBR5ByteRevMuxTHSDStringArray = (string[])TALTENOArray[brdIndexInt].STBR5ByteRevMuxTHSDStringArray.Clone();
+            sTBR0502FlagsRawByteArray = (byte[])TALTENOArray[brdIndexInt].STBR0502FlagsRawByteArray.Clone();
         }
         #endregion ReadAll Parsing
     }
