@@ -21,9 +21,9 @@ namespace PELDAFEN
             // buffers. Addressed single-board mode covers one board (4 and 8). Broadcast keeps a
             // one-board command frame but a chain-length buffer.
             if (addressableBool) { if (continuousBool) { nTot = 4 * brdTotalInt; readAllByteArrayLength=brdTotalInt; byteArrayLength = 8 * brdTotalInt; } else { if (!continuousBool) { nTot = 4 * 1; readAllByteArrayLength=1; byteArrayLength = 8 * 1; } } deviceCnt = continuousBool ? brdIndexInt * 4 : 0; } else { if (!addressableBool) { nTot = 4 * 1; readAllByteArrayLength=1; byteArrayLength = 8 * brdTotalInt; deviceCnt = 0; } }
-            Byte[] wRbdFullTX1ByteArray = new Byte[nTot]; Byte[] wRbdFullSNAPByteArray = new Byte[nTot];
-            Byte[] wRbdFullSNAP_STCVAD = new Byte[nTot]; Byte[] wRbdFullSNAP_PLADC = new Byte[nTot];
-            Byte[] rFByteArray = new Byte[byteArrayLength]; Byte[] prFByteArray = new Byte[byteArrayLength];
+            Byte[] rDCVAcmdByteArray = new Byte[nTot]; Byte[] rDCVBcmdByteArray = new Byte[nTot];
+            Byte[] rDAUXBcmdByteArray = new Byte[nTot]; Byte[] rDAUXAcmdByteArray = new Byte[nTot];
+            Byte[] rDCVCcmdByteArray = new Byte[byteArrayLength]; Byte[] rDCVDcmdByteArray = new Byte[byteArrayLength];
             Byte[] gpioRefByteArray = new Byte[byteArrayLength];
             wR = TALTENOArray[brdIndexInt].CreateWriteCommandByteArray(startCellsEnum);
             wRcmdTmp = TALTENOArray[brdIndexInt].CreateWriteCommandByteArray(startAuxEnum);
@@ -52,18 +52,18 @@ namespace PELDAFEN
                         for (int j = 0; j < 4; j++)
                         { int devCntIndex_J = j + (dCnt * 4); wRTmp[devCntIndex_J] = wRTmp0Array[j];  if (i < 2) { wRcmdTmp2[devCntIndex_J] = wRcmdTmp0Array2[j]; } } } }
                 // Every pass writes into a different set of frames: 0 gives RDCVA/RDAUXA, 1 gives
-                // RDCVB/RDAUXB, 2 gives RDCVC, 3 gives RDCVD. The slot names do not describe their
-                // contents. The transport call below takes them in this positional order.
+                // RDCVB/RDAUXB, 2 gives RDCVC, 3 gives RDCVD. The transport call below takes them in this
+                // positional order.
                 switch (i)
-                { case 0: wRbdFullTX1ByteArray = wRTmp; wRbdFullSNAP_PLADC = wRcmdTmp2; break; case 1: wRbdFullSNAPByteArray = wRTmp; wRbdFullSNAP_STCVAD = wRcmdTmp2; break; case 2: rFByteArray = wRTmp; break; case 3: prFByteArray = wRTmp; break;  default: wRbdFullTX1ByteArray = wRTmp; wRbdFullSNAP_PLADC = wRcmdTmp2; break; } }
-            // The 4 bytes of the selected board are copied out of the chain-wide STCVAD frame
+                { case 0: rDCVAcmdByteArray = wRTmp; rDAUXAcmdByteArray = wRcmdTmp2; break; case 1: rDCVBcmdByteArray = wRTmp; rDAUXBcmdByteArray = wRcmdTmp2; break; case 2: rDCVCcmdByteArray = wRTmp; break; case 3: rDCVDcmdByteArray = wRTmp; break;  default: rDCVAcmdByteArray = wRTmp; rDAUXAcmdByteArray = wRcmdTmp2; break; } }
+            // The 4 bytes of the selected board are copied out of the chain-wide RDAUXB frame
             // starting at deviceCnt. The source must hold at least deviceCnt + 4 bytes. In
             // addressed single-board mode it is only 4 bytes long, so there deviceCnt is 0.
-            for (int i1 = 0; i1 < 4; i1++) { int devCntIndex_I1 = deviceCnt + i1; wRcmd[i1] = wRbdFullSNAP_STCVAD[devCntIndex_I1]; }
+            for (int i1 = 0; i1 < 4; i1++) { int devCntIndex_I1 = deviceCnt + i1; wRcmd[i1] = rDAUXBcmdByteArray[devCntIndex_I1]; }
             _currentWrByteArray = wRcmd;
             // The transport starts conversions, polls, and reads all groups. Here a false return
             // means the poll finished, and true skips every parse and panel update.
-            bool doneStartCellsAux_PollWaitDelayBool = DC590B.StartReadAll_12Cells06Aux6804(brdTotalInt, addressableBool, coreSLEEPBool, wR, wRbdFullTX1ByteArray, wRbdFullSNAPByteArray, rFByteArray, prFByteArray, wRcmdTmp, wRbdFullSNAP_PLADC, wRbdFullSNAP_STCVAD, out cELL05PECRaw_ByteArray, out cELL69PECRaw_ByteArray, out cELL1013PECRaw_ByteArray, out cELL1416PECRaw_ByteArray, out muxStat_ByteArray, out gpioRefByteArray);
+            bool doneStartCellsAux_PollWaitDelayBool = DC590B.StartReadAll_12Cells06Aux6804(brdTotalInt, addressableBool, coreSLEEPBool, wR, rDCVAcmdByteArray, rDCVBcmdByteArray, rDCVCcmdByteArray, rDCVDcmdByteArray, wRcmdTmp, rDAUXAcmdByteArray, rDAUXBcmdByteArray, out cELL05PECRaw_ByteArray, out cELL69PECRaw_ByteArray, out cELL1013PECRaw_ByteArray, out cELL1416PECRaw_ByteArray, out muxStat_ByteArray, out gpioRefByteArray);
             if (!doneStartCellsAux_PollWaitDelayBool)
             { _wDTimeoutCntInt = 0;
                 bool addressBool = false, selfTestSetBool = false, selfTestBool = false;
@@ -86,7 +86,7 @@ namespace PELDAFEN
                 gbx_12Cells6804.Cells_Update(readCellsEnum, selfTestModeInt, cELLHex_UshortArray, cELLVolt_FloatArray, cellStatusEnumArray, dccMaskStatusEnumArray);
                 gbx_06Aux6804.AuxAll06_ClearUpdate(selfTestModeInt, aUXHex_UshortArray, aUXAll_VoltArray, auxTemperStatusEnumArray, aux06NoConnBoolArray);
                 // The panel is labelled with RDAUXB whatever groups were read. The write bytes
-                // shown are the selected board's STCVAD frame.
+                // shown are the selected board's RDAUXB frame.
                 gbx_PEC6804.RDcmdDisplayUpdate(DaltaZa.TALTENO_Lv0_Device.ECmd6804.RDAUXB, _currentWrByteArray, rD, rD2); }
         }
         /// <summary>
