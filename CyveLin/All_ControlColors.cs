@@ -49,10 +49,7 @@ namespace CyveLin
         private static Color _col_TEXTwhite = Color.White;
         private static Color _col_CONTROLgray = SystemColors.Control;
         private static Color _col_TEXTblack = SystemColors.ControlText;
-        /// <summary>
-        /// Despite the name, this is Wheat, the keep-awake button colour.
-        /// </summary>
-        private static Color _col_KEEPAWAKEorange = Color.Wheat;
+        private static Color _col_KEEPAWAKEwheat = Color.Wheat;
         private static Color _col_DCCPERMITblue = Color.FromArgb(0x80, 0x80, 0xFF);
         private static Color _col_REMINDyellow = Color.FromArgb(0xFF, 0xFF, 0x80);
 
@@ -351,7 +348,7 @@ namespace CyveLin
                     calcForeColor = _col_TEXTwhite;
                     break;
                 case EBtnStatus.KeepAwake:     // Keep Awake
-                    calcbackColor = _col_KEEPAWAKEorange;
+                    calcbackColor = _col_KEEPAWAKEwheat;
                     calcForeColor = _col_TEXTblack;
                     break;
             }
