@@ -24,7 +24,10 @@
 #define FT_INVALID_HANDLE 1
 #define FT_DEVICE_NOT_FOUND 2
 #define MAX_BOARDS 16
-#define HANDLE 1
+#define HANDLE ((FT_HANDLE)&device)
+
+typedef void *FT_HANDLE;    /* pointer-sized, as the driver's handles are */
+static char device;
 
 typedef struct {
     int address;
@@ -356,7 +359,7 @@ static void controllerChar(int ch)
 
 /* ---- the driver functions ---- */
 
-uint32_t FT_OpenEx(const char *arg, uint32_t flags, uint32_t *handle)
+uint32_t FT_OpenEx(const char *arg, uint32_t flags, FT_HANDLE *handle)
 {
     const char *path = getenv("PELDAFEN_BOARDS");
 
@@ -367,27 +370,27 @@ uint32_t FT_OpenEx(const char *arg, uint32_t flags, uint32_t *handle)
     return FT_OK;
 }
 
-uint32_t FT_Close(uint32_t handle) { return handle == HANDLE ? FT_OK : FT_INVALID_HANDLE; }
-uint32_t FT_SetLatencyTimer(uint32_t handle, uint8_t value) { return FT_Close(handle); }
-uint32_t FT_SetTimeouts(uint32_t handle, uint32_t readMs, uint32_t writeMs) { return FT_Close(handle); }
-uint32_t FT_SetUSBParameters(uint32_t handle, uint32_t inSize, uint32_t outSize) { return FT_Close(handle); }
-uint32_t FT_SetChars(uint32_t handle, uint8_t eventCh, uint8_t eventEn, uint8_t errorCh, uint8_t errorEn) { return FT_Close(handle); }
+uint32_t FT_Close(FT_HANDLE handle) { return handle == HANDLE ? FT_OK : FT_INVALID_HANDLE; }
+uint32_t FT_SetLatencyTimer(FT_HANDLE handle, uint8_t value) { return FT_Close(handle); }
+uint32_t FT_SetTimeouts(FT_HANDLE handle, uint32_t readMs, uint32_t writeMs) { return FT_Close(handle); }
+uint32_t FT_SetUSBParameters(FT_HANDLE handle, uint32_t inSize, uint32_t outSize) { return FT_Close(handle); }
+uint32_t FT_SetChars(FT_HANDLE handle, uint8_t eventCh, uint8_t eventEn, uint8_t errorCh, uint8_t errorEn) { return FT_Close(handle); }
 
-uint32_t FT_Purge(uint32_t handle, uint32_t mask)
+uint32_t FT_Purge(FT_HANDLE handle, uint32_t mask)
 {
     if (mask & 1) replyHead = replyTail = 0;
     if (mask & 2) parseState = 0;
     return FT_Close(handle);
 }
 
-uint32_t FT_ResetDevice(uint32_t handle)
+uint32_t FT_ResetDevice(FT_HANDLE handle)
 {
     replyHead = replyTail = 0;
     parseState = 0;
     return FT_Close(handle);
 }
 
-uint32_t FT_Write(uint32_t handle, const uint8_t *data, uint32_t size, uint32_t *written)
+uint32_t FT_Write(FT_HANDLE handle, const uint8_t *data, uint32_t size, uint32_t *written)
 {
     for (uint32_t i = 0; i < size; i++) {
         if (data[i] == 0) parseState = 0;   /* the end of a string */
@@ -397,7 +400,7 @@ uint32_t FT_Write(uint32_t handle, const uint8_t *data, uint32_t size, uint32_t 
     return FT_Close(handle);
 }
 
-uint32_t FT_GetStatus(uint32_t handle, uint64_t *rxBytes, uint64_t *txBytes, uint64_t *events)
+uint32_t FT_GetStatus(FT_HANDLE handle, uint64_t *rxBytes, uint64_t *txBytes, uint64_t *events)
 {
     *rxBytes = replyTail - replyHead;
     *txBytes = 0;
@@ -405,7 +408,7 @@ uint32_t FT_GetStatus(uint32_t handle, uint64_t *rxBytes, uint64_t *txBytes, uin
     return FT_Close(handle);
 }
 
-uint32_t FT_Read(uint32_t handle, uint8_t *data, uint32_t size, uint32_t *returned)
+uint32_t FT_Read(FT_HANDLE handle, uint8_t *data, uint32_t size, uint32_t *returned)
 {
     uint32_t n = 0;
     while (n < size && replyHead < replyTail) data[n++] = (uint8_t)reply[replyHead++];

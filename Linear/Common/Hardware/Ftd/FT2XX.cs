@@ -21,7 +21,7 @@ namespace Linear.Common.Hardware.Ftd
         }
 
         [DllImport("FTD2XX.dll")]
-        internal static extern UInt32 FT_OpenEx([MarshalAs(UnmanagedType.LPStr)] string pvArg1, UInt32 dwFlags, ref UInt32 pFtHandle);
+        internal static extern UInt32 FT_OpenEx([MarshalAs(UnmanagedType.LPStr)] string pvArg1, UInt32 dwFlags, ref IntPtr pFtHandle);
 
         /// <summary>
         /// Members rely on implicit numbering from FT_OK = 0, so the order must match the driver's
@@ -51,36 +51,36 @@ namespace Linear.Common.Hardware.Ftd
         };
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_Close(uint ftHandle);
+        internal static extern uint FT_Close(IntPtr ftHandle);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_SetLatencyTimer(uint ftHandle, byte data);
+        internal static extern uint FT_SetLatencyTimer(IntPtr ftHandle, byte data);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_GetLatencyTimer(uint ftHandle, ref byte data);
+        internal static extern uint FT_GetLatencyTimer(IntPtr ftHandle, ref byte data);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_Read(uint ftHandle,
+        internal static extern uint FT_Read(IntPtr ftHandle,
             [MarshalAs(UnmanagedType.LPArray)]
             byte[] p_data,
             UInt32 size, ref UInt32 numReturned);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_Write(uint ftHandle,
+        internal static extern uint FT_Write(IntPtr ftHandle,
             [MarshalAs(UnmanagedType.LPArray)]
             byte[] p_data,
             UInt32 size, ref UInt32 numWritten);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_GetStatus(uint ftHandle,
+        internal static extern uint FT_GetStatus(IntPtr ftHandle,
             ref ulong rxsize, ref ulong txsize, ref ulong dwEventStatus);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_SetTimeouts(uint ftHandle,
+        internal static extern uint FT_SetTimeouts(IntPtr ftHandle,
             UInt32 rdTimeoutMs, UInt32 wrTimeoutMs);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_ResetDevice(uint ftHandle);
+        internal static extern uint FT_ResetDevice(IntPtr ftHandle);
 
         [Flags]
         public enum ePurgeMask : int
@@ -89,25 +89,25 @@ namespace Linear.Common.Hardware.Ftd
         };
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_Purge(uint ftHandle, UInt32 dwMask);
+        internal static extern uint FT_Purge(IntPtr ftHandle, UInt32 dwMask);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_SetUSBParameters(uint ftHandle, UInt32 insize, UInt32 outsize);
+        internal static extern uint FT_SetUSBParameters(IntPtr ftHandle, UInt32 insize, UInt32 outsize);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_SetRts(uint ftHandle);
+        internal static extern uint FT_SetRts(IntPtr ftHandle);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_SetDtr(uint ftHandle);
+        internal static extern uint FT_SetDtr(IntPtr ftHandle);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_ClrRts(uint ftHandle);
+        internal static extern uint FT_ClrRts(IntPtr ftHandle);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_ClrDtr(uint ftHandle);
+        internal static extern uint FT_ClrDtr(IntPtr ftHandle);
 
         [DllImport("FTD2XX.dll")]
-        internal static extern uint FT_SetChars(uint ftHandle, byte uEventCh, byte uEventChEn, byte uErrorCh, byte uErrorChEn);
+        internal static extern uint FT_SetChars(IntPtr ftHandle, byte uEventCh, byte uEventChEn, byte uErrorCh, byte uErrorChEn);
 
 
         /// <summary>
@@ -115,9 +115,9 @@ namespace Linear.Common.Hardware.Ftd
         /// On success the event character is set to '\n' and the USB receive transfer size to 4096;
         /// OpenBySerial does neither.
         /// </summary>
-        public static eOpenStatus OpenByDescription(string description, ref uint handle)
+        public static eOpenStatus OpenByDescription(string description, ref IntPtr handle)
         {
-            handle = 0;
+            handle = IntPtr.Zero;
             eOpenStatus status = (eOpenStatus)FT_OpenEx(description, (uint)eOpenExFlags.FT_OPEN_BY_DESCRIPTION, ref handle);
             if (status == eOpenStatus.FT_OK)
             {
@@ -138,14 +138,14 @@ namespace Linear.Common.Hardware.Ftd
         /// Unlike OpenByDescription, handle is not cleared first and no event character or transfer
         /// size is set.
         /// </summary>
-        public static eOpenStatus OpenBySerial(string serial, ref uint handle)
+        public static eOpenStatus OpenBySerial(string serial, ref IntPtr handle)
         {
             eOpenStatus status = (eOpenStatus)FT_OpenEx(serial, (uint)eOpenExFlags.FT_OPEN_BY_SERIAL_NUMBER, ref handle);
 
             return status;
         }
 
-        public static eOpenStatus Close(uint device)
+        public static eOpenStatus Close(IntPtr device)
         {
             return (eOpenStatus)FT_Close(device);
         }
@@ -153,7 +153,7 @@ namespace Linear.Common.Hardware.Ftd
         /// <summary>
         /// The driver status is discarded, so a failed latency change goes unnoticed.
         /// </summary>
-        public static void SetLatencyTimer(uint handle, byte data)
+        public static void SetLatencyTimer(IntPtr handle, byte data)
         {
             FT_SetLatencyTimer(handle, data);
         }

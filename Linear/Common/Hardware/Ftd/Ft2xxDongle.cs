@@ -265,7 +265,7 @@ namespace Linear.Common.Hardware.Ftd
 
         private double mReceiveTimeoutMs = 5000;
 
-        private uint mHandle;
+        private IntPtr mHandle;
         private bool mOpened;
         private FT2XX.eOpenStatus mStatus;
         Stopwatch writeWatch = new Stopwatch();
@@ -312,7 +312,7 @@ namespace Linear.Common.Hardware.Ftd
                     mThrowOpenException();
                 }
 
-                if (mHandle == 0)
+                if (mHandle == IntPtr.Zero)
                 {
                     throw new InvalidOperationException("Invalid USB driver handle");
                 }
@@ -393,7 +393,7 @@ namespace Linear.Common.Hardware.Ftd
                 mOpened = true;
             }
 
-            if (mHandle == 0)
+            if (mHandle == IntPtr.Zero)
             {
                 throw new InvalidOperationException("Null USB handle in mFindDevice()");
             }
