@@ -546,11 +546,12 @@ namespace CyveLin
 
             numericAdressInt = (addressAdjustInt - 0x8000) / 2048;
 
-            // Update Numeric for IAP2 board
-            if (__talteNoBool)
+            // Update Numeric: 0-15 for IAP2 board, 0x80-0x8F otherwise
+            if (!__talteNoBool)
             {
-                num_AddrSelect.Value = numericAdressInt;
+                numericAdressInt += 0x80;
             }
+            num_AddrSelect.Value = numericAdressInt;
 
             // Update Location on Button
             displayAddressByte = (byte)numericAdressInt;

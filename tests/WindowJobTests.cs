@@ -67,6 +67,9 @@ namespace PELDAFEN.Tests
                 w.Click("btn_RDCVCA", "btn_CmdRight");
                 Assert.Equal(new[] { "3.1010V", "3.1020V", "3.1030V" }, w.Cells().Take(3));
             }
+            // outside 6804 mode a board button keeps the address set on it
+            var board = new CyveLin.Btn_L0e_BrdSelect { AddressInt = 0x8000 + 3 * 2048 };
+            Assert.Equal(0x8000 + 3 * 2048, board.AddressInt);
         }
 
         [Fact]
