@@ -44,6 +44,10 @@ namespace SPI_Devices
         //Number of needed even delay compensation bytes
         private const int _eVENDELAYCOMPCNTINT = 6;
 
+        //Longest wait for a conversion to end, polled as "FFFF", before the transfer fails
+        private const int _mAXPOLLINGMSINT = 5000;
+        private const string _pollingTimeoutString = "TALTENO conversion did not end. Check the TALTENO board connection then try again.";
+
         #endregion
 
         #region copy from ....Generated.cs so can tweak depending on device
@@ -703,9 +707,8 @@ namespace SPI_Devices
 
         /// <summary>
         /// Starts the ADC and then polls with "MSRR" until the four reply characters are exactly
-        /// "FFFF". There is no timeout or retry limit. If a board never replies with "FFFF", or the
-        /// read returns something else forever, this loop never exits and the UI thread stays
-        /// blocked.
+        /// "FFFF". If no "FFFF" comes within _mAXPOLLINGMSINT, polling stops and the error is shown
+        /// and returned, as every start-and-read method does.
         /// </summary>
         public Boolean StartADC_PollingWait6804(Int32 brdTotalInt, Boolean addressableBool,
         Boolean coreSLEEPBool, Byte[] startADCByteArray)
@@ -733,9 +736,14 @@ namespace SPI_Devices
                 {
                     //Write and Read to/from DC590B
                     DC590B.WriteString(_runString);
+                    DateTime _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     // The empty starting value makes sure at least one poll is sent before the test.
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
@@ -915,8 +923,13 @@ namespace SPI_Devices
                 {
                     //Write and Read to/from DC590B
                     DC590B.WriteString(_runString);
+                    DateTime _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
@@ -1177,8 +1190,13 @@ namespace SPI_Devices
                     //Write and Read to/from DC590B
                     //Start CV ADCs
                     DC590B.WriteString(_runString);
+                    DateTime _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
@@ -1192,8 +1210,13 @@ namespace SPI_Devices
 
                     //Start AV ADCs
                     DC590B.WriteString(_startStrAV);
+                    _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
@@ -1487,8 +1510,13 @@ namespace SPI_Devices
                     //Write and Read to/from DC590B
                     //Start CV ADCs
                     DC590B.WriteString(_runString);
+                    DateTime _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
@@ -1500,8 +1528,13 @@ namespace SPI_Devices
 
                     //Start AV ADCs
                     DC590B.WriteString(_startStrAV);
+                    _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
@@ -1517,8 +1550,13 @@ namespace SPI_Devices
                     DC590B.WriteString(_rdStrDIAG);
                     // The diagnostic result is not read here. Polling only makes sure the diag run has
                     // finished before the status conversion starts.
+                    _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
@@ -1526,8 +1564,13 @@ namespace SPI_Devices
 
                     //Start STAT ADCs
                     DC590B.WriteString(_startStrSTA);
+                    _pollEndTime = DateTime.Now.AddMilliseconds(_mAXPOLLINGMSINT);
                     while (_mFFString != "FFFF")
                     {
+                        if (DateTime.Now > _pollEndTime)
+                        {
+                            throw new TimeoutException(_pollingTimeoutString);
+                        }
                         DC590B.WriteString(_pollingString);
                         _mFFString = DC590B.ReadMaxString(4);
                     }
