@@ -24,6 +24,7 @@ namespace PELDAFEN.Tests
             foreach (var pair in firstStatics) pair.Key.SetValue(null, pair.Value);
             StandIn.Use(boardsFile);
             Form = new Form1();
+            ((Timer)Get("timer1")).Stop();  // its ticks come from Tick alone, so none slips in between
             Form.Show();
             Application.DoEvents();
             var trackBar = (TrackBar)Get(Get("pnl_BoardSelect"), "trk_BrdTotal");
